@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+
+namespace Apple.AppStoreConnect.Client.Models {
+    // Paged response listing only the identifiers of package versions, with paging links and
+    // paging metadata. Unknown JSON members are kept in AdditionalData.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class AlternativeDistributionPackageVersionsLinkagesResponse : IAdditionalDataHolder, IParsable
+    #pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property</summary>
+        public List<global::Apple.AppStoreConnect.Client.Models.AlternativeDistributionPackageVersionsLinkagesResponse_data>? Data { get; set; }
+        /// <summary>The links property</summary>
+        public PagedDocumentLinks? Links { get; set; }
+        /// <summary>The meta property</summary>
+        public PagingInformation? Meta { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="AlternativeDistributionPackageVersionsLinkagesResponse"/> and sets the default values.
+        /// </summary>
+        public AlternativeDistributionPackageVersionsLinkagesResponse()
+        {
+            // An empty map is needed so that unknown members can be collected during parsing and
+            // written back by Serialize.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="AlternativeDistributionPackageVersionsLinkagesResponse"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AlternativeDistributionPackageVersionsLinkagesResponse CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // The node is checked only for null. This type has no subtypes, so the node's contents
+            // do not affect the result.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AlternativeDistributionPackageVersionsLinkagesResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // Each key must match the member name used in Serialize. A missing "data" member
+            // leaves Data null, not an empty list.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"data", n => { Data = n.GetCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.AlternativeDistributionPackageVersionsLinkagesResponse_data>(global::Apple.AppStoreConnect.Client.Models.AlternativeDistributionPackageVersionsLinkagesResponse_data.CreateFromDiscriminatorValue)?.AsList(); } },
+                {"links", n => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>(global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks.CreateFromDiscriminatorValue); } },
+                {"meta", n => { Meta = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>(global::Apple.AppStoreConnect.Client.Models.PagingInformation.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            // Known members are written first and additional data last, matching the order used by
+            // the other response models.
+            writer.WriteCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.AlternativeDistributionPackageVersionsLinkagesResponse_data>("data", Data);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>("links", Links);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>("meta", Meta);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,65 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// One linked report within a request's relationships, made of an id and a type, with no
+    /// attributes.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AnalyticsReportRequest_relationships_reports_data : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The id property</summary>
+        public string? Id { get; set; }
+        /// <summary>The type property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.AnalyticsReportRequest_relationships_reports_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AnalyticsReportRequest_relationships_reports_data"/> and sets the default values.
+        /// </summary>
+        public AnalyticsReportRequest_relationships_reports_data()
+        {
+            // Starts empty rather than null, so extra fields on the linkage are kept.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.AnalyticsReportRequest_relationships_reports_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AnalyticsReportRequest_relationships_reports_data CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // The node is only checked for null, and the class is fixed.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AnalyticsReportRequest_relationships_reports_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "id", n => { Id = n.GetStringValue(); } },
+                { "type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.AnalyticsReportRequest_relationships_reports_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.AnalyticsReportRequest_relationships_reports_data_type>("type", Type);
+            // Any extra fields are written after id and type.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

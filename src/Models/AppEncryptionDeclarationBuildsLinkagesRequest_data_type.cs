@@ -1,0 +1,11 @@
+#pragma warning disable CS1591
+
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum AppEncryptionDeclarationBuildsLinkagesRequest_data_type
+    {
+        [System.Runtime.Serialization.EnumMember(Value = "builds")]
+        Builds,
+    }
+}
+#pragma warning restore CS1591

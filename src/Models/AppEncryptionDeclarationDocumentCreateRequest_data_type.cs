@@ -1,0 +1,11 @@
+#pragma warning disable CS1591
+
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum AppEncryptionDeclarationDocumentCreateRequest_data_type
+    {
+        [System.Runtime.Serialization.EnumMember(Value = "appEncryptionDeclarationDocuments")]
+        AppEncryptionDeclarationDocuments,
+    }
+}
+#pragma warning restore CS1591

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data : IAdditionalDataHolder, IParsable {
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The encryption document identifier.</summary>
+        public string? Id { get; set; }
+        /// <summary>The resource type.</summary>
+        public AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data and sets the default values.
+        /// </summary>
+        public AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data() {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<AppEncryptionDeclaration_relationships_appEncryptionDeclarationDocument_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+#pragma warning disable CS0618
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// Resource identifier inside the licence agreement linkage response: an id string and a type
+    /// value, with no attributes.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AppEndUserLicenseAgreementLinkageResponse_data : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The Id property</summary>
+        public string? Id { get; set; }
+        /// <summary>The type property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.AppEndUserLicenseAgreementLinkageResponse_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AppEndUserLicenseAgreementLinkageResponse_data"/> and sets the default values.
+        /// </summary>
+        public AppEndUserLicenseAgreementLinkageResponse_data() {
+            // Collects JSON members not described by this model so they survive a read and write
+            // cycle.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.AppEndUserLicenseAgreementLinkageResponse_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AppEndUserLicenseAgreementLinkageResponse_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // The node is checked for null but otherwise ignored, because this type has no
+            // subtypes to choose between.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AppEndUserLicenseAgreementLinkageResponse_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // "id" is read as a string as sent; "type" goes through the enum reader, so its result
+            // depends on how that reader handles a value outside the enum.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.AppEndUserLicenseAgreementLinkageResponse_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            // The writer must not be null; the null check runs before any member is written.
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.AppEndUserLicenseAgreementLinkageResponse_data_type>("type", Type);
+            // Unknown members kept from parsing are written after id and type.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,60 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// The body sent to update a video clip. It wraps the resource in a single "data" object.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AppEventVideoClipUpdateRequest : global::Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, global::Microsoft.Kiota.Abstractions.Serialization.IParsable
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public global::System.Collections.Generic.IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The resource data.</summary>
+        public global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest_data Data { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest"/> and sets the default values.
+        /// </summary>
+        public AppEventVideoClipUpdateRequest()
+        {
+            // Starts empty rather than null so that unknown keys are stored on parse and echoed on
+            // write.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest"/></returns>
+        public static global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest CreateFromDiscriminatorValue(global::Microsoft.Kiota.Abstractions.Serialization.IParseNode parseNode)
+        {
+            // The discriminator is ignored because this request type has no subtypes.
+            _ = parseNode ?? throw new global::System.ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual global::System.Collections.Generic.IDictionary<string, global::System.Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>> GetFieldDeserializers()
+        {
+            // Only "data" is mapped. Other keys are routed to AdditionalData.
+            return new global::System.Collections.Generic.Dictionary<string, global::System.Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>>
+            {
+                { "data", n => { Data = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest_data>(global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest_data.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(global::Microsoft.Kiota.Abstractions.Serialization.ISerializationWriter writer)
+        {
+            // Data is passed to the writer even if null.
+            _ = writer ?? throw new global::System.ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.AppEventVideoClipUpdateRequest_data>("data", Data);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

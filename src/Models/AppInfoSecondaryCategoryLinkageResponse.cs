@@ -1,0 +1,80 @@
+#pragma warning disable CS0618
+namespace Apple.AppStoreConnect.Client.Models
+{
+    using System;
+    using Microsoft.Kiota.Abstractions.Serialization;
+    using System.Collections.Generic;
+    /// <summary>
+    /// ResourceLinkageResponse
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AppInfoSecondaryCategoryLinkageResponse : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Gets or sets additional data that was not predefined for this model.</summary>
+        public IDictionary<string, object> AdditionalData
+        {
+            // Collects unmatched JSON properties of the linkage response so they come back out in
+            // Serialize.
+            get; set;
+        }
+#pragma warning disable CS1591
+#nullable enable
+        /// <summary>The data property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse_data? Data
+        {
+            get; set;
+        }
+        /// <summary>The links property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.DocumentLinks? Links
+        {
+            get; set;
+        }
+#nullable restore
+#pragma warning restore CS1591
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse"/> and sets the default values.
+        /// </summary>
+        public AppInfoSecondaryCategoryLinkageResponse()
+        {
+            // Empty at first so Serialize can always pass it on without a null check.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // No subtypes exist, so the node is only checked for null and then ignored.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // Only "data" and "links" are read; any other key goes to AdditionalData.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"data", n => { Data = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse_data>(global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse_data.CreateFromDiscriminatorValue); } },
+                {"links", n => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.DocumentLinks>(global::Apple.AppStoreConnect.Client.Models.DocumentLinks.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.AppInfoSecondaryCategoryLinkageResponse_data>("data", Data);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.DocumentLinks>("links", Links);
+            // Unknown properties are written after the declared ones.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

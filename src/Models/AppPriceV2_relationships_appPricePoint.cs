@@ -1,0 +1,69 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System;
+#pragma warning disable CS0618
+namespace Apple.AppStoreConnect.Client.Models
+{
+    // Wrapper for the price point link; the target id and type live in Data, matching a JSON shape
+    // of {"data": {...}}.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class AppPriceV2_relationships_appPricePoint : IAdditionalDataHolder, IParsable 
+    #pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The Data property</summary>
+        public AppPriceV2_relationships_appPricePoint_data Data { get; set; }
+        public AppPriceV2_relationships_appPricePoint()
+        {
+            // Keeps any sibling keys of "data", such as links or meta, that this model does not
+            // map.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="AppPriceV2_relationships_appPricePoint"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        /// <exception cref="global::System.ArgumentNullException">Thrown when parseNode is null</exception>
+        public static AppPriceV2_relationships_appPricePoint CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            if(parseNode == null)
+            {
+                throw new global::System.ArgumentNullException(nameof(parseNode));
+            }
+            // Always this class; only a null node is rejected.
+            return new AppPriceV2_relationships_appPricePoint();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // Only "data" is mapped here; every other key of the wrapper goes to AdditionalData.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"data", n => { Data = n.GetObjectValue<AppPriceV2_relationships_appPricePoint_data>(AppPriceV2_relationships_appPricePoint_data.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        /// <exception cref="global::System.ArgumentNullException">Thrown when writer is null</exception>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null)
+            {
+                throw new global::System.ArgumentNullException(nameof(writer));
+            }
+            // A null Data leaves the key to the writer's null handling rather than dropping the
+            // link object itself.
+            writer.WriteObjectValue<AppPriceV2_relationships_appPricePoint_data>("data", Data);
+            // Extra wrapper fields follow "data" in the output.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.Models {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public class AppScreenshotSet_relationships_appCustomProductPageLocalization : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property</summary>
+        public AppScreenshotSet_relationships_appCustomProductPageLocalization_data? Data { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AppScreenshotSet_relationships_appCustomProductPageLocalization"/> and sets the default values.
+        /// </summary>
+        public AppScreenshotSet_relationships_appCustomProductPageLocalization() {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AppScreenshotSet_relationships_appCustomProductPageLocalization CreateFromDiscriminatorValue(IParseNode parseNode) {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AppScreenshotSet_relationships_appCustomProductPageLocalization();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                { "data", n => { Data = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.AppScreenshotSet_relationships_appCustomProductPageLocalization_data>(global::Apple.AppStoreConnect.Client.Models.AppScreenshotSet_relationships_appCustomProductPageLocalization_data.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.AppScreenshotSet_relationships_appCustomProductPageLocalization_data>("data", Data);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

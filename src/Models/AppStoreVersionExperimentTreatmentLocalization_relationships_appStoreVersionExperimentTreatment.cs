@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+#pragma warning disable CS0618
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        public global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment_data Data { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment"/> and sets the default values.
+        /// </summary>
+        public AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment() {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns><see cref="global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment CreateFromDiscriminatorValue(IParseNode parseNode) {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"data", n => { Data = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment_data>(global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment_data.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.AppStoreVersionExperimentTreatmentLocalization_relationships_appStoreVersionExperimentTreatment_data>("data", Data);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,8 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum AppStoreVersionSubmission_type {
+        [EnumMember(Value = "appStoreVersionSubmissions")]
+        AppStoreVersionSubmissions,
+    }
+}

@@ -1,0 +1,42 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum BackgroundAssetVersionAppStoreReleaseState {
+        [EnumMember(Value = "PREPARE_FOR_SUBMISSION")]
+        #pragma warning disable CS1591
+        PREPARE_FOR_SUBMISSION,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "READY_FOR_REVIEW")]
+        #pragma warning disable CS1591
+        READY_FOR_REVIEW,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "WAITING_FOR_REVIEW")]
+        #pragma warning disable CS1591
+        WAITING_FOR_REVIEW,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "IN_REVIEW")]
+        #pragma warning disable CS1591
+        IN_REVIEW,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "ACCEPTED")]
+        #pragma warning disable CS1591
+        ACCEPTED,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "REJECTED")]
+        #pragma warning disable CS1591
+        REJECTED,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "PROCESSING_FOR_DISTRIBUTION")]
+        #pragma warning disable CS1591
+        PROCESSING_FOR_DISTRIBUTION,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "READY_FOR_DISTRIBUTION")]
+        #pragma warning disable CS1591
+        READY_FOR_DISTRIBUTION,
+        #pragma warning restore CS1591
+        [EnumMember(Value = "SUPERSEDED")]
+        #pragma warning disable CS1591
+        SUPERSEDED,
+        #pragma warning restore CS1591
+    }
+}

@@ -1,0 +1,60 @@
+#pragma warning disable CS0618
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// Wrapper around the linkage data for the related background asset version, matching the
+    /// nested "data" member in the JSON.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property</summary>
+        public BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion_data? Data { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion"/> and sets the default values.
+        /// </summary>
+        public BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion() {
+            // Initialised so that unknown members found during parsing can always be stored.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // Always returns a fresh instance; the node is not inspected beyond the null check.
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // A null or absent "data" member leaves Data null, so the link to the version may be
+            // missing.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"data", n => { Data = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion_data>(global::Apple.AppStoreConnect.Client.Models.BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion_data.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            // Rejects a null writer before writing the nested linkage object.
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.BackgroundAssetVersionExternalBetaRelease_relationships_backgroundAssetVersion_data>("data", Data);
+            // Extra members go out last so a read followed by a write keeps them.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,66 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.Models {
+    // This is the request body for creating a beta build localization; it wraps a single data
+    // object.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BetaBuildLocalizationCreateRequest : IAdditionalDataHolder, IParsable 
+    #pragma warning restore CS1591
+    {
+        /// <summary>
+        /// Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.
+        /// </summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>
+        /// The resource data.
+        /// </summary>
+        public BetaBuildLocalizationCreateRequest_data? Data { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BetaBuildLocalizationCreateRequest"/> and sets the default values.
+        /// </summary>
+        public BetaBuildLocalizationCreateRequest()
+        {
+            // AdditionalData starts empty; Data must be set by the caller before the request is
+            // sent, or the body will carry no "data" member.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BetaBuildLocalizationCreateRequest"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.BetaBuildLocalizationCreateRequest CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // A null node throws, although nothing is read from it.
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.BetaBuildLocalizationCreateRequest();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary<string, Action<IParseNode>></returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // Only "data" is mapped; any other key goes to AdditionalData.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "data", n => { Data = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.BetaBuildLocalizationCreateRequest_data>(global::Apple.AppStoreConnect.Client.Models.BetaBuildLocalizationCreateRequest_data.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            // A null Data is skipped, leaving only any additional data in the body.
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.BetaBuildLocalizationCreateRequest_data>("data", Data);
+            // Anything placed in AdditionalData is sent to the service along with the data member.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

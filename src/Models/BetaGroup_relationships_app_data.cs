@@ -1,0 +1,59 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// Identifies the related app by id and type. Type is a nullable enum, so a value outside the
+    /// enum is not kept as text here.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class BetaGroup_relationships_app_data : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The id property</summary>
+        public string Id { get; set; }
+        /// <summary>The type property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.BetaGroup_relationships_app_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BetaGroup_relationships_app_data"/> and sets the default values.
+        /// </summary>
+        public BetaGroup_relationships_app_data() {
+            // Unknown keys in the identifier object are preserved here.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BetaGroup_relationships_app_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.BetaGroup_relationships_app_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // Only a null check; the node is not inspected.
+            if (parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.BetaGroup_relationships_app_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // Type goes through GetEnumValue, so a JSON string that matches no enum member does
+            // not set Type.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.BetaGroup_relationships_app_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            // Id is written as a plain string and Type through the enum writer, so the output
+            // carries the enum's serialized name.
+            if (writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.BetaGroup_relationships_app_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using Apple.AppStoreConnect.Client.Models;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Identifier object for the linked encryption declaration: an "id" string plus a "type" enum
+    /// value. Unlisted members land in AdditionalData.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class BuildAppEncryptionDeclarationLinkageResponse_data : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The id property.</summary>
+        public string Id { get; set; }
+        /// <summary>The type property.</summary>
+        public BuildAppEncryptionDeclarationLinkageResponse_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new and empty <see cref="BuildAppEncryptionDeclarationLinkageResponse_data"/> and sets the default values.
+        /// </summary>
+        public BuildAppEncryptionDeclarationLinkageResponse_data()
+        {
+            // Never null after construction, so parsing can add unknown members without a null
+            // check.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="BuildAppEncryptionDeclarationLinkageResponse_data"/></returns>
+        public static BuildAppEncryptionDeclarationLinkageResponse_data CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // The node is only null-checked and not inspected; this type has no subtypes to choose
+            // between.
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new BuildAppEncryptionDeclarationLinkageResponse_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary<string, Action<IParseNode>></returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // "type" is read as a nullable enum, so Type stays null when the member is absent or
+            // its text matches no member of the enum.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<BuildAppEncryptionDeclarationLinkageResponse_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            // A null Type is passed through unchanged, so an unset type is never written as a
+            // default enum member.
+            writer.WriteEnumValue<BuildAppEncryptionDeclarationLinkageResponse_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+#pragma warning disable CS0618
+using global::System;
+using global::System.Collections.Generic;
+namespace Apple.AppStoreConnect.Client.Models {
+/// <summary>
+/// One file size linkage entry, identified by an id and a type.
+/// </summary>
+[global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+public class BuildBundle_relationships_buildBundleFileSizes_data : global::Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, global::Microsoft.Kiota.Abstractions.Serialization.IParsable 
+{
+    /// <summary>
+    /// Keeps JSON members beyond id and type, so they are preserved on a round trip.
+    /// </summary>
+    public IDictionary<string, object> AdditionalData { get; set; }
+    public string? Id { get; set; }
+    /// <summary>
+    /// Null when "type" is missing or its value matches no member of the enum.
+    /// </summary>
+    public BuildBundle_relationships_buildBundleFileSizes_data_type? Type { get; set; }
+    /// <summary>
+    /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BuildBundle_relationships_buildBundleFileSizes_data"/> and sets the default values.
+    /// </summary>
+    public BuildBundle_relationships_buildBundleFileSizes_data()
+    {
+        // Initialised here because Serialize relies on this dictionary being present.
+        AdditionalData = new Dictionary<string, object>();
+    }
+    /// <summary>
+    /// Creates a new instance of the appropriate class based on discriminator value
+    /// </summary>
+    /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BuildBundle_relationships_buildBundleFileSizes_data"/></returns>
+    /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+    public static global::Apple.AppStoreConnect.Client.Models.BuildBundle_relationships_buildBundleFileSizes_data CreateFromDiscriminatorValue(global::Microsoft.Kiota.Abstractions.Serialization.IParseNode parseNode)
+    {
+        // The node is only null-checked. This factory always builds this exact class.
+        _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+        return new global::Apple.AppStoreConnect.Client.Models.BuildBundle_relationships_buildBundleFileSizes_data();
+    }
+    /// <summary>
+    /// The deserialization information for the current model
+    /// </summary>
+    /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+    public virtual IDictionary<string, Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>> GetFieldDeserializers()
+    {
+        // The keys must match the member names that Serialize writes.
+        return new Dictionary<string, Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>>
+        {
+            {"id", n => { Id = n.GetStringValue(); } },
+            {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.BuildBundle_relationships_buildBundleFileSizes_data_type>(); } },
+        };
+    }
+    /// <summary>
+    /// Serializes information the current object
+    /// </summary>
+    /// <param name="writer">Serialization writer to use to serialize this model</param>
+    public virtual void Serialize(global::Microsoft.Kiota.Abstractions.Serialization.ISerializationWriter writer)
+    {
+        // A null writer throws before any value is emitted.
+        _ = writer ?? throw new ArgumentNullException(nameof(writer));
+        writer.WriteStringValue("id", Id);
+        writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.BuildBundle_relationships_buildBundleFileSizes_data_type>("type", Type);
+        // Unknown members are written after the known fields.
+        writer.WriteAdditionalData(AdditionalData);
+    }
+}
+}
+#pragma warning restore CS0618

@@ -1,0 +1,69 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System;
+#pragma warning disable CS0618
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// The data associated with the build upload's ULID identifier.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public partial class BuildUploadFileCreateRequest_data_relationships_buildUpload_data : IAdditionalDataHolder, IParsable
+    #pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>A string that uniquely identifies the resource.</summary>
+        public string? Id { get; set; }
+        /// <summary>The resource type.</summary>
+        public global::Apple.AppStoreConnect.Client.Models.BuildUploadFileCreateRequest_data_relationships_buildUpload_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BuildUploadFileCreateRequest_data_relationships_buildUpload_data"/> and sets the default values.
+        /// </summary>
+        public BuildUploadFileCreateRequest_data_relationships_buildUpload_data()
+        {
+            // Starting with an empty dictionary keeps unknown members of the identifier object for
+            // a later write.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BuildUploadFileCreateRequest_data_relationships_buildUpload_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.BuildUploadFileCreateRequest_data_relationships_buildUpload_data CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // The node is checked for null only; the result is always a plain new instance.
+            _ = parseNode ?? throw new global::System.ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.BuildUploadFileCreateRequest_data_relationships_buildUpload_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // "id" is read as a string, with no parsing or format check here. "type" goes through
+            // the enum reader, so an unknown value is settled by the parse node.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "id", n => { Id = n.GetStringValue(); } },
+                { "type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.BuildUploadFileCreateRequest_data_relationships_buildUpload_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            _ = writer ?? throw new global::System.ArgumentNullException(nameof(writer));
+            // Id and Type are nullable and not checked before writing; the writer handles nulls.
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.BuildUploadFileCreateRequest_data_relationships_buildUpload_data_type>("type", Type);
+            // Kept extra members follow id and type.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,72 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::Microsoft.Kiota.Abstractions.Extensions;
+using global::Microsoft.Kiota.Abstractions.Serialization;
+using global::System.Linq;
+using global::System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    // Reference to an asset-file resource by opaque id and resource type.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class BuildUpload_relationships_assetFile_data : IAdditionalDataHolder, IParsable
+    #pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The opaque resource ID that uniquely identifies the resource.</summary>
+        public string Id { get; set; }
+#nullable restore
+#nullable enable
+        /// <summary>The resource's type.</summary>
+        public BuildUpload_relationships_assetFile_data_type? Type { get; set; }
+#nullable restore
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BuildUpload_relationships_assetFile_data"/> class.
+        /// </summary>
+        public BuildUpload_relationships_assetFile_data()
+        {
+            // Starts with an empty AdditionalData to hold keys other than id and type.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BuildUpload_relationships_assetFile_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.BuildUpload_relationships_assetFile_data CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // A null node throws. The node does not affect which type is built.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            // A blank reference, filled only by keys present in the input.
+            return new global::Apple.AppStoreConnect.Client.Models.BuildUpload_relationships_assetFile_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // The id is kept as an opaque string. The type is parsed with this relationship's own
+            // enum.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.BuildUpload_relationships_assetFile_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            // A null writer throws before output.
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            // Type is written by its enum wire name.
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.BuildUpload_relationships_assetFile_data_type>("type", Type);
+            // Unrecognised keys are appended after id and type.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

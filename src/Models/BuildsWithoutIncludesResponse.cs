@@ -1,0 +1,69 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System;
+namespace Apple.AppStoreConnect.Client.Models {
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class BuildsWithoutIncludesResponse : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+#nullable restore
+#if NETFRAMEWORK
+#else
+        /// <summary>The resource data.</summary>
+#endif
+        public List<global::Apple.AppStoreConnect.Client.Models.Build>? Data { get; set; }
+#nullable restore
+#if NETFRAMEWORK
+#else
+        /// <summary>A representation of properties containing navigational links for paging through the document.</summary>
+#endif
+        public PagedDocumentLinks? Links { get; set; }
+#nullable restore
+#if NETFRAMEWORK
+#else
+        /// <summary>Paging information.</summary>
+#endif
+        public PagingInformation? Meta { get; set; }
+#nullable disable
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BuildsWithoutIncludesResponse"/> and sets the default values.
+        /// </summary>
+        public BuildsWithoutIncludesResponse() {
+            this.AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BuildsWithoutIncludesResponse"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.BuildsWithoutIncludesResponse CreateFromDiscriminatorValue(IParseNode parseNode) {
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.BuildsWithoutIncludesResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                { "data", n => { Data = n.GetCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.Build>(global::Apple.AppStoreConnect.Client.Models.Build.CreateFromDiscriminatorValue)?.AsList(); } },
+                { "links", n => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>(global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks.CreateFromDiscriminatorValue); } },
+                { "meta", n => { Meta = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>(global::Apple.AppStoreConnect.Client.Models.PagingInformation.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.Build>("data", Data);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>("links", Links);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>("meta", Meta);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

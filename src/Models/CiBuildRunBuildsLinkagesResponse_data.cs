@@ -1,0 +1,75 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+
+#pragma warning disable CS0618
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>The resource IDs in the body of the response</summary>
+#pragma warning restore CS0618
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class CiBuildRunBuildsLinkagesResponse_data : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The resource ID for the related object.</summary>
+        public string? Id { get; set; }
+#nullable restore
+#pragma warning disable CS1591
+#pragma warning restore CS1591
+#nullable enable
+        /// <summary>The API resource&apos;s type.</summary>
+        public CiBuildRunBuildsLinkagesResponse_data_type? Type { get; set; }
+#nullable restore
+#pragma warning disable CS1591
+#pragma warning restore CS1591
+#nullable enable
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.CiBuildRunBuildsLinkagesResponse_data"/> and sets the default values.
+        /// </summary>
+        public CiBuildRunBuildsLinkagesResponse_data()
+        {
+            // Ensures AdditionalData is never null for the deserializer and for
+            // WriteAdditionalData.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.CiBuildRunBuildsLinkagesResponse_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.CiBuildRunBuildsLinkagesResponse_data CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // Null is rejected; otherwise the node is ignored and a plain instance is returned.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.CiBuildRunBuildsLinkagesResponse_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // Anything besides "id" and "type" goes to AdditionalData.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "id", n => { Id = n.GetStringValue(); } },
+                { "type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.CiBuildRunBuildsLinkagesResponse_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            // A null writer throws before output begins.
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.CiBuildRunBuildsLinkagesResponse_data_type>("type", Type);
+            // Extra entries are written after the named ones and can repeat their keys.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

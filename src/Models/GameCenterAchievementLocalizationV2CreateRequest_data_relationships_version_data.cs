@@ -1,0 +1,57 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System;
+namespace Apple.AppStoreConnect.Client.Models {
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data : IAdditionalDataHolder, IParsable {
+        /// <summary>Gets or sets additional data</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The id property</summary>
+        public string? Id { get; set; }
+        /// <summary>The type property</summary>
+        public GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data"/> and sets the default values.
+        /// </summary>
+        public GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data() {
+            // Creates an empty holder so that extra members of the identifier object survive a
+            // read-then-write cycle.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // Fail fast on a null node. Nothing else about the node is used.
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary<string, Action<IParseNode>></returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // The id is kept as a string with no format check. The type is read as an enum, so the
+            // accepted text depends on that enum's definitions.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            // Id and type together identify the linked version. Both are written even when null,
+            // as far as this code is concerned.
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest_data_relationships_version_data_type>("type", Type);
+            // Extra members go last, after id and type.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

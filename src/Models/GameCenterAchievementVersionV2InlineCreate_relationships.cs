@@ -1,0 +1,64 @@
+#pragma warning disable CS0618
+using System;
+using System.Collections.Generic;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class GameCenterAchievementVersionV2InlineCreate_relationships : IAdditionalDataHolder, IParsable 
+    #pragma warning restore CS1591
+    {
+        /// <summary>The achievement property</summary>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships_achievement? Achievement { get; set; }
+#nullable restore
+#else
+        public global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships_achievement Achievement { get; set; }
+#endif
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships"/> and sets the default values.
+        /// </summary>
+        public GameCenterAchievementVersionV2InlineCreate_relationships()
+        {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            if(parseNode == null)
+                throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "achievement", n => { Achievement = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships_achievement>(global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships_achievement.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null)
+                throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementVersionV2InlineCreate_relationships_achievement>("achievement", Achievement);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

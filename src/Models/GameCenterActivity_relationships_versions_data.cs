@@ -1,0 +1,58 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// Linkage entry in the versions list. It has an id and a versions-specific type enum, with
+    /// extra members preserved.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class GameCenterActivity_relationships_versions_data : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The opaque resource ID that uniquely identifies the resource.</summary>
+        public string? Id { get; set; }
+        /// <summary>The resource type.</summary>
+        public global::Apple.AppStoreConnect.Client.Models.GameCenterActivity_relationships_versions_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterActivity_relationships_versions_data"/> and sets the default values.
+        /// </summary>
+        public GameCenterActivity_relationships_versions_data() {
+            // Allocated so unrecognised JSON members can be captured and written back.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.GameCenterActivity_relationships_versions_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // Throws on a null node even though the node is not read.
+            if (parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            // Always a new base instance; no subtype is selected.
+            return new global::Apple.AppStoreConnect.Client.Models.GameCenterActivity_relationships_versions_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // Absent keys leave Id or Type null. A fresh map bound to this object is returned on
+            // each call.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterActivity_relationships_versions_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            // Rejects a null writer before emitting id.
+            if (writer == null) throw new ArgumentNullException(nameof(writer));
+            // Written in the order id, type, then additional data.
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterActivity_relationships_versions_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace Apple.AppStoreConnect.Client.Models;
+/// <summary>
+/// Resource representation of a Game Center app version.
+/// </summary>
+[System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+public class GameCenterAppVersion : global::Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, global::Microsoft.Kiota.Abstractions.Serialization.IParsable
+{
+    /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+    public global::System.Collections.Generic.IDictionary<string, object> AdditionalData { get; set; }
+    /// <summary>The main properties for the resource.</summary>
+    public global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_attributes? Attributes { get; set; }
+#pragma warning disable CS1591
+    public string? Id { get; set; }
+#pragma warning restore CS1591
+    /// <summary>Links related to defined relationships for this resource object.</summary>
+    public global::Apple.AppStoreConnect.Client.Models.ResourceLinks? Links { get; set; }
+    /// <summary>Foreign Keys relating this resource to other resources.</summary>
+    public global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_relationships? Relationships { get; set; }
+    /// <summary>The apiName of the resource.</summary>
+    public global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_type? Type { get; set; }
+    /// <summary>
+    /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion"/> and sets the default values.
+    /// </summary>
+    public GameCenterAppVersion()
+    {
+        this.AdditionalData = new global::System.Collections.Generic.Dictionary<string, object>();
+    }
+    /// <summary>
+    /// Creates a new instance of the appropriate class based on discriminator value
+    /// </summary>
+    /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion"/></returns>
+    /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+    public static global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion CreateFromDiscriminatorValue(global::Microsoft.Kiota.Abstractions.Serialization.IParseNode parseNode)
+    {
+        _ = parseNode ?? throw new global::System.ArgumentNullException(nameof(parseNode));
+        return new global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion();
+    }
+    /// <summary>
+    /// The deserialization information for the current model
+    /// </summary>
+    /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+    public virtual global::System.Collections.Generic.IDictionary<string, global::System.Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>> GetFieldDeserializers()
+    {
+        return new global::System.Collections.Generic.Dictionary<string, global::System.Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>>
+        {
+            { "attributes", n => { Attributes = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_attributes>(global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_attributes.CreateFromDiscriminatorValue); } },
+            { "id", n => { Id = n.GetStringValue(); } },
+            { "links", n => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.ResourceLinks>(global::Apple.AppStoreConnect.Client.Models.ResourceLinks.CreateFromDiscriminatorValue); } },
+            { "relationships", n => { Relationships = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_relationships>(global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_relationships.CreateFromDiscriminatorValue); } },
+            { "type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_type>(); } },
+        };
+    }
+    /// <summary>
+    /// Serializes information the current object
+    /// </summary>
+    /// <param name="writer">Serialization writer to use to serialize this model</param>
+    public virtual void Serialize(global::Microsoft.Kiota.Abstractions.Serialization.ISerializationWriter writer)
+    {
+        _ = writer ?? throw new global::System.ArgumentNullException(nameof(writer));
+        writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_attributes>("attributes", Attributes);
+        writer.WriteStringValue("id", Id);
+        writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.ResourceLinks>("links", Links);
+        writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_relationships>("relationships", Relationships);
+        writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterAppVersion_type>("type", Type);
+        writer.WriteAdditionalData(AdditionalData);
+    }
+}

@@ -1,0 +1,52 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    [Obsolete]
+    public class GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest : IAdditionalDataHolder, IParsable
+    #pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property.</summary>
+        public List<GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest_data>? Data { get; set; }
+        /// <summary>
+        /// Instantiates a new GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest and sets the default values.
+        /// </summary>
+        public GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest()
+        {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"data", n => { Data = n.GetCollectionOfObjectValues<GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest_data>(GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest_data.CreateFromDiscriminatorValue)?.AsList(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteCollectionOfObjectValues<GameCenterGroupGameCenterLeaderboardSetsLinkagesRequest_data>("data", Data);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

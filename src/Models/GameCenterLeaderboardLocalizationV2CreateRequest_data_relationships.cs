@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships : global::Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, global::Microsoft.Kiota.Abstractions.Serialization.IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The version property.</summary>
+        public GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships_version? Version { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships"/> and sets the default values.
+        /// </summary>
+        public GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships() {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships CreateFromDiscriminatorValue(global::Microsoft.Kiota.Abstractions.Serialization.IParseNode parseNode) {
+            _ = parseNode ?? throw new global::System.ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>> {
+                {"version", n => { Version = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships_version>(global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships_version.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(global::Microsoft.Kiota.Abstractions.Serialization.ISerializationWriter writer) {
+            _ = writer ?? throw new global::System.ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardLocalizationV2CreateRequest_data_relationships_version>("version", Version);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace Apple.AppStoreConnect.Client.Models
+{
+    using global::System;
+    using global::System.Collections.Generic;
+    using global::System.CodeDom.Compiler;
+    using global::Microsoft.Kiota.Abstractions.Serialization;
+    
+    #pragma warning disable CS1591
+
+    
+    [GeneratedCode("Kiota", "1.0.0")]
+    public class GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData
+        {
+            get; set; }
+        /// <summary>
+        /// The resource associated with this request in a to-one relationship.
+        /// </summary>
+        public global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization_data? Data
+        {
+            get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization"/> and sets the default values.
+        /// </summary>
+        public GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization()
+        {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "data", n => { Data = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization_data>(global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization_data.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetImageCreateRequest_data_relationships_gameCenterLeaderboardSetLocalization_data>("data", Data);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS1591

@@ -1,0 +1,63 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.Models {
+    // Identifier of the version the localization is attached to: its id string and its resource
+    // type.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data : IAdditionalDataHolder, IParsable
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The id property</summary>
+        public string Id { get; set; }
+        /// <summary>The type property</summary>
+        public GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data"/> and sets the default values.
+        /// </summary>
+        public GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data()
+        {
+            // Holds members beyond id and type so they are not lost when the object is sent again.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // A null node throws; a fresh empty instance is always returned otherwise.
+            if(parseNode == null)
+                throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            if(writer == null)
+                throw new ArgumentNullException(nameof(writer));
+            // Id then type, matching the order they are declared in the deserializer map.
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardSetLocalizationV2CreateRequest_data_relationships_version_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS1591

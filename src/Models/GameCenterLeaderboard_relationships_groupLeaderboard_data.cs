@@ -1,0 +1,62 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// The type of related resource.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class GameCenterLeaderboard_relationships_groupLeaderboard_data : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The id property</summary>
+        public string? Id { get; set; }
+        /// <summary>The type property</summary>
+        public GameCenterLeaderboard_relationships_groupLeaderboard_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboard_relationships_groupLeaderboard_data"/> and sets the default values.
+        /// </summary>
+        public GameCenterLeaderboard_relationships_groupLeaderboard_data() {
+            // The dictionary is created before parsing so that unknown members have a target. A
+            // public setter still allows it to be replaced.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+#pragma warning disable CS1591
+        public static global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboard_relationships_groupLeaderboard_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // There is no discriminator to read; every call gives an empty instance of this class.
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboard_relationships_groupLeaderboard_data();
+        }
+#pragma warning restore CS1591
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // Each call returns a new map. A type string outside the enum's names leaves Type
+            // null, and the raw text is not kept.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<GameCenterLeaderboard_relationships_groupLeaderboard_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            // Throws before any output if the writer is missing.
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            // Null members are skipped, so a blank instance emits only AdditionalData.
+            writer.WriteStringValue("id", Id);
+            // The enum is written by its serialized name.
+            writer.WriteEnumValue<GameCenterLeaderboard_relationships_groupLeaderboard_data_type>("type", Type);
+            // Extra data is appended last.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>An enumeration.</summary>
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum MerchantIdCertificatesLinkagesResponse_data_type {
+        [EnumMember(Value = "certificates")]
+        Certificates,
+    }
+}

@@ -1,0 +1,64 @@
+namespace Apple.AppStoreConnect.Client.Models {
+    using System;
+    using System.Collections.Generic;
+    using Microsoft.Kiota.Abstractions.Extensions;
+    using Microsoft.Kiota.Abstractions.Serialization;
+    
+    
+    /// <summary>The BundleIdBundleIdCapabilitiesLinkagesResponse type.</summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class BundleIdBundleIdCapabilitiesLinkagesResponse : global::Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, global::Microsoft.Kiota.Abstractions.Serialization.IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property</summary>
+        public List<global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse_data> Data { get; set; }
+        /// <summary>The links property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks Links { get; set; }
+        /// <summary>The meta property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.PagingInformation Meta { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse"/> and sets the default values.
+        /// </summary>
+        public BundleIdBundleIdCapabilitiesLinkagesResponse() {
+            // Starts empty so that top-level members outside data, links and meta are preserved.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // Always returns a new plain instance; a null node throws ArgumentNullException.
+            _ = parseNode ?? throw new global::System.ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>An IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // The mapped members are the list of identifiers plus the paging links and meta.
+            // Everything else goes to AdditionalData.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"data", n => { Data = n.GetCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse_data>(global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse_data.CreateFromDiscriminatorValue)?.AsList(); } },
+                {"links", n => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>(global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks.CreateFromDiscriminatorValue); } },
+                {"meta", n => { Meta = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>(global::Apple.AppStoreConnect.Client.Models.PagingInformation.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            // Data is written as a JSON array in list order, so the item order of the page is
+            // kept.
+            writer.WriteCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.BundleIdBundleIdCapabilitiesLinkagesResponse_data>("data", Data);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>("links", Links);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>("meta", Meta);
+            // Extra members follow data, links and meta in the output.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// Linkage to the app that the beta version belongs to: its id and resource type.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class PrereleaseVersionAppLinkageResponse_data : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData
+        {
+            get; set;
+        }
+        /// <summary>Associated app resource identifier</summary>
+        public string Id
+        {
+            get; set;
+        }
+#nullable restore
+#nullable disable
+        /// <summary>The type property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.PrereleaseVersionAppLinkageResponse_data_type? Type
+        {
+            get; set;
+        }
+#nullable restore
+#nullable disable
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.PrereleaseVersionAppLinkageResponse_data"/> and sets the default values.
+        /// </summary>
+        public PrereleaseVersionAppLinkageResponse_data()
+        {
+            // Starts empty so unknown fields can be stored without a null check.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.PrereleaseVersionAppLinkageResponse_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.PrereleaseVersionAppLinkageResponse_data CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            // This type has no subtypes, so the node is not inspected.
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.PrereleaseVersionAppLinkageResponse_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // A missing or unrecognised "type" leaves Type null instead of throwing, because the
+            // property is a nullable enum.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "id", n => { Id = n.GetStringValue(); } },
+                { "type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.PrereleaseVersionAppLinkageResponse_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            // Id and Type are written as they stand, then any kept unknown fields.
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.PrereleaseVersionAppLinkageResponse_data_type>("type", Type);
+            // Unknown fields come last so the parsed document is written back with all its
+            // members.
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

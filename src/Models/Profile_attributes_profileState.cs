@@ -1,0 +1,12 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>An enumeration.</summary>
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum Profile_attributes_profileState {
+        [EnumMember(Value = "ACTIVE")]
+        ACTIVE,
+        [EnumMember(Value = "INVALID")]
+        INVALID,
+    }
+}

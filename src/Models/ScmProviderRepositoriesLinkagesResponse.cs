@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Design;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    #pragma warning disable CS1591
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class ScmProviderRepositoriesLinkagesResponse : global::Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, global::Microsoft.Kiota.Abstractions.Serialization.IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property</summary>
+        public List<global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse_data>? Data { get; set; }
+        /// <summary>The links property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks? Links { get; set; }
+        /// <summary>The meta property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.PagingInformation? Meta { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse"/> and sets the default values.
+        /// </summary>
+        public ScmProviderRepositoriesLinkagesResponse()
+        {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse CreateFromDiscriminatorValue(global::Microsoft.Kiota.Abstractions.Serialization.IParseNode parseNode)
+        {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary<string, Action<IParseNode>></returns>
+        public virtual IDictionary<string, Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<global::Microsoft.Kiota.Abstractions.Serialization.IParseNode>>
+            {
+                {"data", n => { Data = n.GetCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse_data>(global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse_data.CreateFromDiscriminatorValue)?.AsList(); } },
+                {"links", n => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>(global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks.CreateFromDiscriminatorValue); } },
+                {"meta", n => { Meta = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>(global::Apple.AppStoreConnect.Client.Models.PagingInformation.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(global::Microsoft.Kiota.Abstractions.Serialization.ISerializationWriter writer)
+        {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            writer.WriteCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.ScmProviderRepositoriesLinkagesResponse_data>("data", Data);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>("links", Links);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>("meta", Meta);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS1591

@@ -1,0 +1,12 @@
+namespace Apple.AppStoreConnect.Client.Models;
+using System.Runtime.Serialization;
+/// <summary>
+/// Pull request linkages carry this single type.
+/// </summary>
+[global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+public enum ScmRepositoryPullRequestsLinkagesResponse_data_type
+#pragma warning restore CS1591
+{
+    [EnumMember(Value = "scmPullRequests")]
+    ScmPullRequests,
+}

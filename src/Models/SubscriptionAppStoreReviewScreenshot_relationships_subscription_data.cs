@@ -1,0 +1,56 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// Identifier pair for the linked subscription: its id and resource type, with no attributes.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class SubscriptionAppStoreReviewScreenshot_relationships_subscription_data : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The id property</summary>
+        public string? Id { get; set; }
+        /// <summary>The type property</summary>
+        public SubscriptionAppStoreReviewScreenshot_relationships_subscription_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionAppStoreReviewScreenshot_relationships_subscription_data"/> and sets the default values.
+        /// </summary>
+        public SubscriptionAppStoreReviewScreenshot_relationships_subscription_data() {
+            // Empty dictionary by default for members not described here.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionAppStoreReviewScreenshot_relationships_subscription_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.SubscriptionAppStoreReviewScreenshot_relationships_subscription_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // Node checked for null only; the same concrete type is always returned.
+            _ = parseNode ?? throw new global::System.ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.SubscriptionAppStoreReviewScreenshot_relationships_subscription_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionAppStoreReviewScreenshot_relationships_subscription_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            // Id and Type are written as given, including null, before extra members.
+            _ = writer ?? throw new global::System.ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionAppStoreReviewScreenshot_relationships_subscription_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for a grace period update; its one value is "subscriptionGracePeriods".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionGracePeriodUpdateRequest_data_type
+    {
+        [EnumMember(Value = "subscriptionGracePeriods")]
+        SubscriptionGracePeriods,
+    }
+}

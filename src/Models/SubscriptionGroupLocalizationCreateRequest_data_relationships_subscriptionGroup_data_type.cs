@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for the group that a new localization links to; its only value is
+    /// "subscriptionGroups".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionGroupLocalizationCreateRequest_data_relationships_subscriptionGroup_data_type
+    {
+        [EnumMember(Value = "subscriptionGroups")]
+        SubscriptionGroups,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for the group named in a submission request; its only value is
+    /// "subscriptionGroups".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionGroupSubmissionCreateRequest_data_relationships_subscriptionGroup_data_type
+    {
+        [EnumMember(Value = "subscriptionGroups")]
+        SubscriptionGroups,
+    }
+}

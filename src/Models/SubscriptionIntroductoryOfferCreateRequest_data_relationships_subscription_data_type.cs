@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for the subscription linked to a new introductory offer; its only value is
+    /// "subscriptions".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionIntroductoryOfferCreateRequest_data_relationships_subscription_data_type
+    {
+        [EnumMember(Value = "subscriptions")]
+        Subscriptions,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for a created introductory offer; its single value is
+    /// "subscriptionIntroductoryOffers".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionIntroductoryOfferCreateRequest_data_type
+    {
+        [EnumMember(Value = "subscriptionIntroductoryOffers")]
+        SubscriptionIntroductoryOffers,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for an introductory offer resource; its single value is
+    /// "subscriptionIntroductoryOffers".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionIntroductoryOffer_type
+    {
+        [EnumMember(Value = "subscriptionIntroductoryOffers")]
+        SubscriptionIntroductoryOffers,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for a subscription localization resource; its single value is
+    /// "subscriptionLocalizations".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionLocalization_type
+    {
+        [EnumMember(Value = "subscriptionLocalizations")]
+        SubscriptionLocalizations,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for an offer code price created inline; its single value is
+    /// "subscriptionOfferCodePrices".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionOfferCodePriceInlineCreate_type
+    {
+        [EnumMember(Value = "subscriptionOfferCodePrices")]
+        SubscriptionOfferCodePrices,
+    }
+}

@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for the price point that an offer code price references; its only value is
+    /// "subscriptionPricePoints".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionOfferCodePrice_relationships_subscriptionPricePoint_data_type
+    {
+        [EnumMember(Value = "subscriptionPricePoints")]
+        SubscriptionPricePoints,
+    }
+}

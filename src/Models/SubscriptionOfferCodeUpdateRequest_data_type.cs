@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for an offer code update; its single value is "subscriptionOfferCodes".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionOfferCodeUpdateRequest_data_type
+    {
+        [EnumMember(Value = "subscriptionOfferCodes")]
+        SubscriptionOfferCodes,
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    /// <summary>
+    /// Type tag for the territory linked to a new price; its single value is "territories".
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum SubscriptionPriceCreateRequest_data_relationships_territory_data_type
+    {
+        [EnumMember(Value = "territories")]
+        Territories,
+    }
+}

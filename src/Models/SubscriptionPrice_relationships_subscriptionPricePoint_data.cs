@@ -1,0 +1,67 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// The resource data.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public class SubscriptionPrice_relationships_subscriptionPricePoint_data : IAdditionalDataHolder, IParsable 
+    #pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The opaque resource ID that uniquely identifies the resource.</summary>
+        public string? Id { get; set; }
+        /// <summary>The resource type.</summary>
+#nullable enable
+        public global::Apple.AppStoreConnect.Client.Models.SubscriptionPrice_relationships_subscriptionPricePoint_data_type? Type { get; set; }
+#nullable restore
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionPrice_relationships_subscriptionPricePoint_data"/> and sets the default values.
+        /// </summary>
+        public SubscriptionPrice_relationships_subscriptionPricePoint_data() {
+            // AdditionalData starts out empty and never null. It is the place where members other
+            // than "id" and "type" are kept.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionPrice_relationships_subscriptionPricePoint_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.SubscriptionPrice_relationships_subscriptionPricePoint_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            // Only the null check is made. This type always creates the same concrete class, so no
+            // discriminator is read.
+            if (parseNode is null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.SubscriptionPrice_relationships_subscriptionPricePoint_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            // The keys "id" and "type" are the JSON member names. Renaming a property does not
+            // change them, but changing a key breaks parsing.
+            return new Dictionary<string, Action<IParseNode>> {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionPrice_relationships_subscriptionPricePoint_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            if (writer is null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            // Type is a nullable enum. When it is left unset, nothing meaningful is written for
+            // it, and the service may reject the linkage.
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionPrice_relationships_subscriptionPricePoint_data_type>("type", Type);
+            // Extra members are written last, so a key in AdditionalData could repeat "id" or
+            // "type".
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

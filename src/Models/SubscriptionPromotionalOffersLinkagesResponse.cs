@@ -1,0 +1,85 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.Collections.Generic;
+using System;
+namespace Apple.AppStoreConnect.Client.Models
+{
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class SubscriptionPromotionalOffersLinkagesResponse : IAdditionalDataHolder, IParsable 
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property</summary>
+        public List<SubscriptionPromotionalOffersLinkagesResponse_data>? Data { get; set; }
+#nullable restore
+#if !NETSTANDARD2_1_OR_GREATER
+        /// <summary>The links property</summary>
+        public PagedDocumentLinks? Links { get; set; }
+#nullable disable
+#else
+        /// <summary>The links property</summary>
+        public PagedDocumentLinks? Links { get; set; }
+#nullable restore
+#endif
+#nullable restore
+#if !NETSTANDARD2_1_OR_GREATER
+        /// <summary>The meta property</summary>
+        public PagingInformation? Meta { get; set; }
+#nullable disable
+#else
+        /// <summary>The meta property</summary>
+        public PagingInformation? Meta { get; set; }
+#nullable restore
+#endif
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionPromotionalOffersLinkagesResponse"/> and sets the default values.
+        /// </summary>
+        public SubscriptionPromotionalOffersLinkagesResponse()
+        {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionPromotionalOffersLinkagesResponse"/></returns>
+        public static global::Apple.AppStoreConnect.Client.Models.SubscriptionPromotionalOffersLinkagesResponse CreateFromDiscriminatorValue(IParseNode parseNode)
+        {
+            _ = parseNode ?? throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.SubscriptionPromotionalOffersLinkagesResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                { "data", n => { Data = n.GetCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.SubscriptionPromotionalOffersLinkagesResponse_data>(global::Apple.AppStoreConnect.Client.Models.SubscriptionPromotionalOffersLinkagesResponse_data.CreateFromDiscriminatorValue)?.AsList(); } },
+                { "links", n => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>(global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks.CreateFromDiscriminatorValue); } },
+                { "meta", n => { Meta = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>(global::Apple.AppStoreConnect.Client.Models.PagingInformation.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            _ = writer ?? throw new ArgumentNullException(nameof(writer));
+            {
+                writer.WriteCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.SubscriptionPromotionalOffersLinkagesResponse_data>("data", Data);
+            }
+            {
+                writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>("links", Links);
+            }
+            {
+                writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>("meta", Meta);
+            }
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,55 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace Apple.AppStoreConnect.Client.Models {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public class SubscriptionUpdateRequest_data_relationships : IAdditionalDataHolder, IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The introductoryOffers property</summary>
+        public SubscriptionUpdateRequest_data_relationships_introductoryOffers? IntroductoryOffers { get; set; }
+        /// <summary>The prices property</summary>
+        public SubscriptionUpdateRequest_data_relationships_prices? Prices { get; set; }
+        /// <summary>The promotionalOffers property</summary>
+        public SubscriptionUpdateRequest_data_relationships_promotionalOffers? PromotionalOffers { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships"/> and sets the default values.
+        /// </summary>
+        public SubscriptionUpdateRequest_data_relationships() {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships CreateFromDiscriminatorValue(IParseNode parseNode) {
+            if (parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"introductoryOffers", n => { IntroductoryOffers = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_introductoryOffers>(global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_introductoryOffers.CreateFromDiscriminatorValue); } },
+                {"prices", n => { Prices = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_prices>(global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_prices.CreateFromDiscriminatorValue); } },
+                {"promotionalOffers", n => { PromotionalOffers = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_promotionalOffers>(global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_promotionalOffers.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            if (writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_introductoryOffers>("introductoryOffers", IntroductoryOffers);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_prices>("prices", Prices);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionUpdateRequest_data_relationships_promotionalOffers>("promotionalOffers", PromotionalOffers);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,62 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.Models {
+    /// <summary>
+    /// The webhook you are creating.
+    /// </summary>
+    [GeneratedCode("Kiota", "1.0.0")]
+#pragma warning disable CS1591
+    public class WebhookCreateRequest_data : IAdditionalDataHolder, IParsable
+#pragma warning restore CS1591
+    {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The attributes property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_attributes? Attributes { get; set; }
+        /// <summary>The relationships property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_relationships? Relationships { get; set; }
+        /// <summary>The type property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data"/> and sets the default values.
+        /// </summary>
+        public WebhookCreateRequest_data() {
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data CreateFromDiscriminatorValue(IParseNode parseNode) {
+            if(parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
+            return new Dictionary<string, Action<IParseNode>> {
+                {"attributes", n => { Attributes = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_attributes>(global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_attributes.CreateFromDiscriminatorValue); } },
+                {"relationships", n => { Relationships = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_relationships>(global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_relationships.CreateFromDiscriminatorValue); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer) {
+            if(writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_attributes>("attributes", Attributes);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_relationships>("relationships", Relationships);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.WebhookCreateRequest_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

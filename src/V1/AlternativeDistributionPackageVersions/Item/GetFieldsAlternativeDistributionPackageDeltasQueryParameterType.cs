@@ -1,0 +1,20 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.AlternativeDistributionPackageVersions.Item
+{
+    /// <summary>
+    /// Delta fields used when a package version request includes its deltas. The Value strings are
+    /// sent verbatim.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAlternativeDistributionPackageDeltasQueryParameterType
+    {
+        [EnumMember(Value = "url")]
+        Url,
+        [EnumMember(Value = "urlExpirationDate")]
+        UrlExpirationDate,
+        [EnumMember(Value = "alternativeDistributionKeyBlob")]
+        AlternativeDistributionKeyBlob,
+        [EnumMember(Value = "fileChecksum")]
+        FileChecksum,
+    }
+}

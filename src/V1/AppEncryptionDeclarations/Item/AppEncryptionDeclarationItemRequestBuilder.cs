@@ -1,0 +1,224 @@
+namespace Apple.AppStoreConnect.Client.V1.AppEncryptionDeclarations.Item {
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppEncryptionDeclarationDocumentsQueryParameterType {
+        /// <summary>
+        /// This enum has the same name as one in the parent namespace, but it is a separate type in
+        /// this namespace. Edits here do not carry over.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "fileSize")]
+        FileSize,
+        [global::System.Runtime.Serialization.EnumMember(Value = "fileName")]
+        FileName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "assetToken")]
+        AssetToken,
+        [global::System.Runtime.Serialization.EnumMember(Value = "downloadUrl")]
+        DownloadUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "sourceFileChecksum")]
+        SourceFileChecksum,
+        [global::System.Runtime.Serialization.EnumMember(Value = "uploadOperations")]
+        UploadOperations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "assetDeliveryState")]
+        AssetDeliveryState,
+    }
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppEncryptionDeclarationsQueryParameterType {
+        /// <summary>
+        /// Each Value is sent exactly as written. The member name only has to be valid C#.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "appDescription")]
+        AppDescription,
+        [global::System.Runtime.Serialization.EnumMember(Value = "createdDate")]
+        CreatedDate,
+        [global::System.Runtime.Serialization.EnumMember(Value = "usesEncryption")]
+        UsesEncryption,
+        [global::System.Runtime.Serialization.EnumMember(Value = "exempt")]
+        Exempt,
+        [global::System.Runtime.Serialization.EnumMember(Value = "containsProprietaryCryptography")]
+        ContainsProprietaryCryptography,
+        [global::System.Runtime.Serialization.EnumMember(Value = "containsThirdPartyCryptography")]
+        ContainsThirdPartyCryptography,
+        [global::System.Runtime.Serialization.EnumMember(Value = "availableOnFrenchStore")]
+        AvailableOnFrenchStore,
+        [global::System.Runtime.Serialization.EnumMember(Value = "platform")]
+        Platform,
+        [global::System.Runtime.Serialization.EnumMember(Value = "uploadedDate")]
+        UploadedDate,
+        /// <summary>
+        /// documentUrl, documentName and documentType are separate wire values. Each one selects a
+        /// single field.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "documentUrl")]
+        DocumentUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "documentName")]
+        DocumentName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "documentType")]
+        DocumentType,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appEncryptionDeclarationState")]
+        AppEncryptionDeclarationState,
+        [global::System.Runtime.Serialization.EnumMember(Value = "codeValue")]
+        CodeValue,
+        /// <summary>
+        /// The last three values name relationships. The same strings appear again in
+        /// GetIncludeQueryParameterType below.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "app")]
+        App,
+        [global::System.Runtime.Serialization.EnumMember(Value = "builds")]
+        Builds,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appEncryptionDeclarationDocument")]
+        AppEncryptionDeclarationDocument,
+    }
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppsQueryParameterType {
+        /// <summary>
+        /// This list matches the one in the sibling namespaces, but the types are distinct and each
+        /// must be changed on its own.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "accessibilityUrl")]
+        AccessibilityUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "name")]
+        Name,
+        [global::System.Runtime.Serialization.EnumMember(Value = "bundleId")]
+        BundleId,
+        [global::System.Runtime.Serialization.EnumMember(Value = "sku")]
+        Sku,
+        [global::System.Runtime.Serialization.EnumMember(Value = "primaryLocale")]
+        PrimaryLocale,
+        [global::System.Runtime.Serialization.EnumMember(Value = "isOrEverWasMadeForKids")]
+        IsOrEverWasMadeForKids,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrl")]
+        SubscriptionStatusUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrlVersion")]
+        SubscriptionStatusUrlVersion,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrlForSandbox")]
+        SubscriptionStatusUrlForSandbox,
+        /// <summary>
+        /// This is the longest of the four subscriptionStatusUrl variants. Each variant is its own
+        /// wire token.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrlVersionForSandbox")]
+        SubscriptionStatusUrlVersionForSandbox,
+        [global::System.Runtime.Serialization.EnumMember(Value = "contentRightsDeclaration")]
+        ContentRightsDeclaration,
+        [global::System.Runtime.Serialization.EnumMember(Value = "streamlinedPurchasingEnabled")]
+        StreamlinedPurchasingEnabled,
+        [global::System.Runtime.Serialization.EnumMember(Value = "accessibilityDeclarations")]
+        AccessibilityDeclarations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appEncryptionDeclarations")]
+        AppEncryptionDeclarations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreIcon")]
+        AppStoreIcon,
+        [global::System.Runtime.Serialization.EnumMember(Value = "ciProduct")]
+        CiProduct,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaTesters")]
+        BetaTesters,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaGroups")]
+        BetaGroups,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersions")]
+        AppStoreVersions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appTags")]
+        AppTags,
+        [global::System.Runtime.Serialization.EnumMember(Value = "preReleaseVersions")]
+        PreReleaseVersions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaAppLocalizations")]
+        BetaAppLocalizations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "builds")]
+        Builds,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaLicenseAgreement")]
+        BetaLicenseAgreement,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaAppReviewDetail")]
+        BetaAppReviewDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appInfos")]
+        AppInfos,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appClips")]
+        AppClips,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appPricePoints")]
+        AppPricePoints,
+        [global::System.Runtime.Serialization.EnumMember(Value = "endUserLicenseAgreement")]
+        EndUserLicenseAgreement,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appPriceSchedule")]
+        AppPriceSchedule,
+        /// <summary>
+        /// The "V2" suffix belongs to the wire value and must stay in the Value string.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "appAvailabilityV2")]
+        AppAvailabilityV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "inAppPurchases")]
+        InAppPurchases,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionGroups")]
+        SubscriptionGroups,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterEnabledVersions")]
+        GameCenterEnabledVersions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "perfPowerMetrics")]
+        PerfPowerMetrics,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appCustomProductPages")]
+        AppCustomProductPages,
+        [global::System.Runtime.Serialization.EnumMember(Value = "inAppPurchasesV2")]
+        InAppPurchasesV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "promotedPurchases")]
+        PromotedPurchases,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appEvents")]
+        AppEvents,
+        [global::System.Runtime.Serialization.EnumMember(Value = "reviewSubmissions")]
+        ReviewSubmissions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionGracePeriod")]
+        SubscriptionGracePeriod,
+        [global::System.Runtime.Serialization.EnumMember(Value = "customerReviews")]
+        CustomerReviews,
+        [global::System.Runtime.Serialization.EnumMember(Value = "customerReviewSummarizations")]
+        CustomerReviewSummarizations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersionExperimentsV2")]
+        AppStoreVersionExperimentsV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "alternativeDistributionKey")]
+        AlternativeDistributionKey,
+        [global::System.Runtime.Serialization.EnumMember(Value = "analyticsReportRequests")]
+        AnalyticsReportRequests,
+        [global::System.Runtime.Serialization.EnumMember(Value = "marketplaceSearchDetail")]
+        MarketplaceSearchDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "buildUploads")]
+        BuildUploads,
+        [global::System.Runtime.Serialization.EnumMember(Value = "backgroundAssets")]
+        BackgroundAssets,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaFeedbackScreenshotSubmissions")]
+        BetaFeedbackScreenshotSubmissions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaFeedbackCrashSubmissions")]
+        BetaFeedbackCrashSubmissions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "searchKeywords")]
+        SearchKeywords,
+        [global::System.Runtime.Serialization.EnumMember(Value = "webhooks")]
+        Webhooks,
+        /// <summary>
+        /// Appending new members here keeps the integer values of earlier members unchanged,
+        /// because numbering follows declaration order.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "androidToIosAppMappingDetails")]
+        AndroidToIosAppMappingDetails,
+    }
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType {
+        /// <summary>
+        /// Include values name related resources. They are separate from the field names above,
+        /// even where the strings are equal.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "app")]
+        App,
+        [global::System.Runtime.Serialization.EnumMember(Value = "builds")]
+        Builds,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appEncryptionDeclarationDocument")]
+        AppEncryptionDeclarationDocument,
+    }
+}

@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.V1.AppEventLocalizations.Item.AppEventScreenshots
+{
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "appEventLocalization")]
+        AppEventLocalization,
+    }
+}

@@ -1,0 +1,27 @@
+using System.Runtime.Serialization;
+using System.CodeDom.Compiler;
+namespace Apple.AppStoreConnect.Client.V1.AppInfos.Item
+{
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "ageRatingDeclaration")]
+        AgeRatingDeclaration,
+        [EnumMember(Value = "appInfoLocalizations")]
+        AppInfoLocalizations,
+        [EnumMember(Value = "primaryCategory")]
+        PrimaryCategory,
+        [EnumMember(Value = "primarySubcategoryOne")]
+        PrimarySubcategoryOne,
+        [EnumMember(Value = "primarySubcategoryTwo")]
+        PrimarySubcategoryTwo,
+        [EnumMember(Value = "secondaryCategory")]
+        SecondaryCategory,
+        [EnumMember(Value = "secondarySubcategoryOne")]
+        SecondarySubcategoryOne,
+        [EnumMember(Value = "secondarySubcategoryTwo")]
+        SecondarySubcategoryTwo,
+    }
+}

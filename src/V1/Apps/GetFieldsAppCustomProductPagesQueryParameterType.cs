@@ -1,0 +1,18 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Apps;
+[GeneratedCode("Kiota", "1.0.0")]
+public enum GetFieldsAppCustomProductPagesQueryParameterType
+{
+    [EnumMember(Value = "name")]
+    Name,
+    [EnumMember(Value = "url")]
+    Url,
+    [EnumMember(Value = "visible")]
+    Visible,
+    [EnumMember(Value = "app")]
+    App,
+    [EnumMember(Value = "appCustomProductPageVersions")]
+    AppCustomProductPageVersions,
+}

@@ -1,0 +1,18 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Apps.Item.AppEncryptionDeclarations {
+    [GeneratedCode("Kiota", "1.0.0")]
+#pragma warning disable CS1591
+    public enum GetFilterPlatformQueryParameterType
+    {
+        [EnumMember(Value = "IOS")]
+        IOS,
+        [EnumMember(Value = "MAC_OS")]
+        MAC_OS,
+        [EnumMember(Value = "TV_OS")]
+        TV_OS,
+        [EnumMember(Value = "VISION_OS")]
+        VISION_OS,
+    }
+#pragma warning restore CS1591
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Apps.Item.AppEncryptionDeclarations {
+    [GeneratedCode("Kiota", "1.0.0")]
+#pragma warning disable CS1591
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "builds")]
+        Builds,
+        [EnumMember(Value = "appEncryptionDeclarationDocument")]
+        AppEncryptionDeclarationDocument,
+    }
+#pragma warning restore CS1591
+}

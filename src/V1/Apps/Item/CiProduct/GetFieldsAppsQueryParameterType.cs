@@ -1,0 +1,134 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Apps.Item.CiProduct
+{
+    /// <summary>
+    /// Field names for the app record reachable through a CI product; attributes and relationships
+    /// share one list and are all sent as the camelCase strings below.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    
+    public enum GetFieldsAppsQueryParameterType
+    {
+        [EnumMember(Value = "accessibilityUrl")]
+        AccessibilityUrl,
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "bundleId")]
+        BundleId,
+        [EnumMember(Value = "sku")]
+        Sku,
+        [EnumMember(Value = "primaryLocale")]
+        PrimaryLocale,
+        [EnumMember(Value = "isOrEverWasMadeForKids")]
+        IsOrEverWasMadeForKids,
+        [EnumMember(Value = "subscriptionStatusUrl")]
+        SubscriptionStatusUrl,
+        /// <summary>
+        /// Sandbox variants are separate fields, so asking for the production URL version does not
+        /// also return the sandbox one.
+        /// </summary>
+        [EnumMember(Value = "subscriptionStatusUrlVersion")]
+        SubscriptionStatusUrlVersion,
+        [EnumMember(Value = "subscriptionStatusUrlForSandbox")]
+        SubscriptionStatusUrlForSandbox,
+        [EnumMember(Value = "subscriptionStatusUrlVersionForSandbox")]
+        SubscriptionStatusUrlVersionForSandbox,
+        [EnumMember(Value = "contentRightsDeclaration")]
+        ContentRightsDeclaration,
+        [EnumMember(Value = "streamlinedPurchasingEnabled")]
+        StreamlinedPurchasingEnabled,
+        [EnumMember(Value = "accessibilityDeclarations")]
+        AccessibilityDeclarations,
+        [EnumMember(Value = "appEncryptionDeclarations")]
+        AppEncryptionDeclarations,
+        [EnumMember(Value = "appStoreIcon")]
+        AppStoreIcon,
+        [EnumMember(Value = "ciProduct")]
+        CiProduct,
+        [EnumMember(Value = "betaTesters")]
+        BetaTesters,
+        [EnumMember(Value = "betaGroups")]
+        BetaGroups,
+        [EnumMember(Value = "appStoreVersions")]
+        AppStoreVersions,
+        [EnumMember(Value = "appTags")]
+        AppTags,
+        [EnumMember(Value = "preReleaseVersions")]
+        PreReleaseVersions,
+        [EnumMember(Value = "betaAppLocalizations")]
+        BetaAppLocalizations,
+        [EnumMember(Value = "builds")]
+        Builds,
+        [EnumMember(Value = "betaLicenseAgreement")]
+        BetaLicenseAgreement,
+        [EnumMember(Value = "betaAppReviewDetail")]
+        BetaAppReviewDetail,
+        [EnumMember(Value = "appInfos")]
+        AppInfos,
+        [EnumMember(Value = "appClips")]
+        AppClips,
+        [EnumMember(Value = "appPricePoints")]
+        AppPricePoints,
+        [EnumMember(Value = "endUserLicenseAgreement")]
+        EndUserLicenseAgreement,
+        [EnumMember(Value = "appPriceSchedule")]
+        AppPriceSchedule,
+        /// <summary>
+        /// The V2 suffix is part of the field name on the wire, so it must stay in the Value
+        /// string.
+        /// </summary>
+        [EnumMember(Value = "appAvailabilityV2")]
+        AppAvailabilityV2,
+        [EnumMember(Value = "inAppPurchases")]
+        InAppPurchases,
+        [EnumMember(Value = "subscriptionGroups")]
+        SubscriptionGroups,
+        [EnumMember(Value = "gameCenterEnabledVersions")]
+        GameCenterEnabledVersions,
+        [EnumMember(Value = "perfPowerMetrics")]
+        PerfPowerMetrics,
+        [EnumMember(Value = "appCustomProductPages")]
+        AppCustomProductPages,
+        /// <summary>
+        /// A separate field from inAppPurchases; requesting one does not return the other.
+        /// </summary>
+        [EnumMember(Value = "inAppPurchasesV2")]
+        InAppPurchasesV2,
+        [EnumMember(Value = "promotedPurchases")]
+        PromotedPurchases,
+        [EnumMember(Value = "appEvents")]
+        AppEvents,
+        [EnumMember(Value = "reviewSubmissions")]
+        ReviewSubmissions,
+        [EnumMember(Value = "subscriptionGracePeriod")]
+        SubscriptionGracePeriod,
+        [EnumMember(Value = "customerReviews")]
+        CustomerReviews,
+        [EnumMember(Value = "customerReviewSummarizations")]
+        CustomerReviewSummarizations,
+        [EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [EnumMember(Value = "appStoreVersionExperimentsV2")]
+        AppStoreVersionExperimentsV2,
+        [EnumMember(Value = "alternativeDistributionKey")]
+        AlternativeDistributionKey,
+        [EnumMember(Value = "analyticsReportRequests")]
+        AnalyticsReportRequests,
+        [EnumMember(Value = "marketplaceSearchDetail")]
+        MarketplaceSearchDetail,
+        [EnumMember(Value = "buildUploads")]
+        BuildUploads,
+        [EnumMember(Value = "backgroundAssets")]
+        BackgroundAssets,
+        [EnumMember(Value = "betaFeedbackScreenshotSubmissions")]
+        BetaFeedbackScreenshotSubmissions,
+        [EnumMember(Value = "betaFeedbackCrashSubmissions")]
+        BetaFeedbackCrashSubmissions,
+        [EnumMember(Value = "searchKeywords")]
+        SearchKeywords,
+        [EnumMember(Value = "webhooks")]
+        Webhooks,
+        [EnumMember(Value = "androidToIosAppMappingDetails")]
+        AndroidToIosAppMappingDetails,
+    }
+}

@@ -1,0 +1,17 @@
+namespace Apple.AppStoreConnect.Client.V1.Apps.Item.GameCenterDetail
+{
+    /// <summary>
+    /// Used for "fields[gameCenterAchievementReleases]"; each member's wire string is taken from
+    /// its EnumMember Value.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterAchievementReleasesQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "live")]
+        Live,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterAchievement")]
+        GameCenterAchievement,
+    }
+}

@@ -1,0 +1,10 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.BackgroundAssetVersionExternalBetaReleases.Item {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType {
+        [EnumMember(Value = "backgroundAssetVersion")]
+        BackgroundAssetVersion,
+    }
+}

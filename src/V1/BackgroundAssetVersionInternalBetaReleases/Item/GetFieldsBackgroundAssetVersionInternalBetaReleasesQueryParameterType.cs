@@ -1,0 +1,12 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.BackgroundAssetVersionInternalBetaReleases.Item {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsBackgroundAssetVersionInternalBetaReleasesQueryParameterType {
+        [EnumMember(Value = "state")]
+        State,
+        [EnumMember(Value = "backgroundAssetVersion")]
+        BackgroundAssetVersion,
+    }
+}

@@ -1,0 +1,16 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.BackgroundAssets.Item {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType {
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "appStoreVersion")]
+        AppStoreVersion,
+        [EnumMember(Value = "internalBetaVersion")]
+        InternalBetaVersion,
+        [EnumMember(Value = "externalBetaVersion")]
+        ExternalBetaVersion,
+    }
+}

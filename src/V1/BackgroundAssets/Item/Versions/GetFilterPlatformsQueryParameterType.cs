@@ -1,0 +1,16 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.BackgroundAssets.Item.Versions {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFilterPlatformsQueryParameterType {
+        [EnumMember(Value = "IOS")]
+        IOS,
+        [EnumMember(Value = "MAC_OS")]
+        MAC_OS,
+        [EnumMember(Value = "TV_OS")]
+        TV_OS,
+        [EnumMember(Value = "VISION_OS")]
+        VISION_OS,
+    }
+}

@@ -1,0 +1,13 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.BackgroundAssets.Item.Versions {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetSortQueryParameterType {
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "-version")]
+        Minus_version,
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.BetaBuildLocalizations.Item.Build {
+    /// <summary>
+    /// Same value set as the builds fields enum one level up, but a separate type in another
+    /// namespace, so values cannot be passed between them without a conversion.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsBuildsQueryParameterType {
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "uploadedDate")]
+        UploadedDate,
+        [EnumMember(Value = "expirationDate")]
+        ExpirationDate,
+        [EnumMember(Value = "expired")]
+        Expired,
+        [EnumMember(Value = "minOsVersion")]
+        MinOsVersion,
+        [EnumMember(Value = "lsMinimumSystemVersion")]
+        LsMinimumSystemVersion,
+        [EnumMember(Value = "computedMinMacOsVersion")]
+        ComputedMinMacOsVersion,
+        [EnumMember(Value = "computedMinVisionOsVersion")]
+        ComputedMinVisionOsVersion,
+        [EnumMember(Value = "iconAssetToken")]
+        IconAssetToken,
+        [EnumMember(Value = "processingState")]
+        ProcessingState,
+        [EnumMember(Value = "buildAudienceType")]
+        BuildAudienceType,
+        [EnumMember(Value = "usesNonExemptEncryption")]
+        UsesNonExemptEncryption,
+        [EnumMember(Value = "preReleaseVersion")]
+        PreReleaseVersion,
+        [EnumMember(Value = "individualTesters")]
+        IndividualTesters,
+        [EnumMember(Value = "betaGroups")]
+        BetaGroups,
+        [EnumMember(Value = "betaBuildLocalizations")]
+        BetaBuildLocalizations,
+        [EnumMember(Value = "appEncryptionDeclaration")]
+        AppEncryptionDeclaration,
+        [EnumMember(Value = "betaAppReviewSubmission")]
+        BetaAppReviewSubmission,
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "buildBetaDetail")]
+        BuildBetaDetail,
+        [EnumMember(Value = "appStoreVersion")]
+        AppStoreVersion,
+        [EnumMember(Value = "icons")]
+        Icons,
+        [EnumMember(Value = "buildBundles")]
+        BuildBundles,
+        [EnumMember(Value = "buildUpload")]
+        BuildUpload,
+        [EnumMember(Value = "perfPowerMetrics")]
+        PerfPowerMetrics,
+        /// <summary>
+        /// Keep the attribute strings in step with the sibling builds enums, since each is
+        /// serialized independently and a mismatch would send different field names.
+        /// </summary>
+        [EnumMember(Value = "diagnosticSignatures")]
+#pragma warning disable CS1591
+        DiagnosticSignatures,
+#pragma warning restore CS1591
+    }
+}

@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Certificates
+{
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsCertificatesQueryParameterType
+    {
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "certificateType")]
+        CertificateType,
+        [EnumMember(Value = "displayName")]
+        DisplayName,
+        [EnumMember(Value = "serialNumber")]
+        SerialNumber,
+        [EnumMember(Value = "platform")]
+        Platform,
+        [EnumMember(Value = "expirationDate")]
+        ExpirationDate,
+        [EnumMember(Value = "certificateContent")]
+        CertificateContent,
+        [EnumMember(Value = "activated")]
+        Activated,
+        [EnumMember(Value = "passTypeId")]
+        PassTypeId,
+    }
+}

@@ -1,0 +1,11 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Certificates.Item.PassTypeId
+{
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "certificates")]
+        Certificates,
+    }
+}

@@ -1,0 +1,21 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.CiBuildActions.Item.BuildRun {
+    #pragma warning disable CS1591
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsScmGitReferencesQueryParameterType
+    {
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "canonicalName")]
+        CanonicalName,
+        [EnumMember(Value = "isDeleted")]
+        IsDeleted,
+        [EnumMember(Value = "kind")]
+        Kind,
+        [EnumMember(Value = "repository")]
+        Repository,
+    }
+    #pragma warning restore CS1591
+}

@@ -1,0 +1,49 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.CiBuildRuns.Item.Actions {
+    #pragma warning disable CS1591
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsCiBuildRunsQueryParameterType
+    {
+        [EnumMember(Value = "number")]
+        Number,
+        [EnumMember(Value = "createdDate")]
+        CreatedDate,
+        [EnumMember(Value = "startedDate")]
+        StartedDate,
+        [EnumMember(Value = "finishedDate")]
+        FinishedDate,
+        [EnumMember(Value = "sourceCommit")]
+        SourceCommit,
+        [EnumMember(Value = "destinationCommit")]
+        DestinationCommit,
+        [EnumMember(Value = "isPullRequestBuild")]
+        IsPullRequestBuild,
+        [EnumMember(Value = "issueCounts")]
+        IssueCounts,
+        [EnumMember(Value = "executionProgress")]
+        ExecutionProgress,
+        [EnumMember(Value = "completionStatus")]
+        CompletionStatus,
+        [EnumMember(Value = "startReason")]
+        StartReason,
+        [EnumMember(Value = "cancelReason")]
+        CancelReason,
+        [EnumMember(Value = "builds")]
+        Builds,
+        [EnumMember(Value = "workflow")]
+        Workflow,
+        [EnumMember(Value = "product")]
+        Product,
+        [EnumMember(Value = "sourceBranchOrTag")]
+        SourceBranchOrTag,
+        [EnumMember(Value = "destinationBranch")]
+        DestinationBranch,
+        [EnumMember(Value = "actions")]
+        Actions,
+        [EnumMember(Value = "pullRequest")]
+        PullRequest,
+    }
+    #pragma warning restore CS1591
+}

@@ -1,0 +1,10 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.CiProducts.Item.App {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAndroidToIosAppMappingDetailsQueryParameterType {
+        [EnumMember(Value = "packageName")]
+        PackageName,
+        [EnumMember(Value = "appSigningKeyPublicCertificateSha256Fingerprints")]
+        AppSigningKeyPublicCertificateSha256Fingerprints,
+    }
+}

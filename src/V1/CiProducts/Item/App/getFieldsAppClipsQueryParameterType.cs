@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.CiProducts.Item.App {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppClipsQueryParameterType {
+        [EnumMember(Value = "bundleId")]
+        BundleId,
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "appClipDefaultExperiences")]
+        AppClipDefaultExperiences,
+        [EnumMember(Value = "appClipAdvancedExperiences")]
+        AppClipAdvancedExperiences,
+    }
+}

@@ -1,0 +1,15 @@
+using System.Runtime.Serialization;
+using System;
+namespace Apple.AppStoreConnect.Client.V1.CiProducts.Item.Workflows
+{
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsCiMacOsVersionsQueryParameterType
+    {
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "xcodeVersions")]
+        XcodeVersions,
+    }
+}

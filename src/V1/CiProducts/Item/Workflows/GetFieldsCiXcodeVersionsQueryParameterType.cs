@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+using System;
+namespace Apple.AppStoreConnect.Client.V1.CiProducts.Item.Workflows
+{
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsCiXcodeVersionsQueryParameterType
+    {
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "testDestinations")]
+        TestDestinations,
+        [EnumMember(Value = "macOsVersions")]
+        MacOsVersions,
+    }
+}

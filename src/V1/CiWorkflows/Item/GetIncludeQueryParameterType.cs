@@ -1,0 +1,16 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.CiWorkflows.Item
+{
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "product")]
+        Product,
+        [EnumMember(Value = "repository")]
+        Repository,
+        [EnumMember(Value = "xcodeVersion")]
+        XcodeVersion,
+        [EnumMember(Value = "macOsVersion")]
+        MacOsVersion,
+    }
+}

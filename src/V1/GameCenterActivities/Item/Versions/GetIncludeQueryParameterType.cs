@@ -1,0 +1,16 @@
+namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item.Versions
+{
+    using System.Runtime.Serialization;
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "activity")]
+        Activity,
+        [EnumMember(Value = "localizations")]
+        Localizations,
+        [EnumMember(Value = "defaultImage")]
+        DefaultImage,
+        [EnumMember(Value = "releases")]
+        Releases,
+    }
+}

@@ -1,0 +1,143 @@
+#pragma warning disable CS0618
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.GameCenterAppVersions.Item.AppStoreVersion {
+    /// <summary>
+    /// This type selects fields of the app that owns the included version.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppsQueryParameterType
+    {
+        /// <summary>
+        /// Entries up to "streamlinedPurchasingEnabled" are attributes, and the rest are
+        /// relationships.
+        /// </summary>
+        [EnumMember(Value = "accessibilityUrl")]
+        AccessibilityUrl,
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "bundleId")]
+        BundleId,
+        [EnumMember(Value = "sku")]
+        Sku,
+        [EnumMember(Value = "primaryLocale")]
+        PrimaryLocale,
+        /// <summary>
+        /// This wire name is long and must be sent exactly as written.
+        /// </summary>
+        [EnumMember(Value = "isOrEverWasMadeForKids")]
+        IsOrEverWasMadeForKids,
+        [EnumMember(Value = "subscriptionStatusUrl")]
+        SubscriptionStatusUrl,
+        /// <summary>
+        /// The sandbox and version variants are distinct fields, and each must be requested on its
+        /// own.
+        /// </summary>
+        [EnumMember(Value = "subscriptionStatusUrlVersion")]
+        SubscriptionStatusUrlVersion,
+        [EnumMember(Value = "subscriptionStatusUrlForSandbox")]
+        SubscriptionStatusUrlForSandbox,
+        [EnumMember(Value = "subscriptionStatusUrlVersionForSandbox")]
+        SubscriptionStatusUrlVersionForSandbox,
+        [EnumMember(Value = "contentRightsDeclaration")]
+        ContentRightsDeclaration,
+        [EnumMember(Value = "streamlinedPurchasingEnabled")]
+        StreamlinedPurchasingEnabled,
+        [EnumMember(Value = "accessibilityDeclarations")]
+        AccessibilityDeclarations,
+        [EnumMember(Value = "appEncryptionDeclarations")]
+        AppEncryptionDeclarations,
+        [EnumMember(Value = "appStoreIcon")]
+        AppStoreIcon,
+        [EnumMember(Value = "ciProduct")]
+        CiProduct,
+        [EnumMember(Value = "betaTesters")]
+        BetaTesters,
+        [EnumMember(Value = "betaGroups")]
+        BetaGroups,
+        [EnumMember(Value = "appStoreVersions")]
+        AppStoreVersions,
+        [EnumMember(Value = "appTags")]
+        AppTags,
+        [EnumMember(Value = "preReleaseVersions")]
+        PreReleaseVersions,
+        [EnumMember(Value = "betaAppLocalizations")]
+        BetaAppLocalizations,
+        [EnumMember(Value = "builds")]
+        Builds,
+        [EnumMember(Value = "betaLicenseAgreement")]
+        BetaLicenseAgreement,
+        [EnumMember(Value = "betaAppReviewDetail")]
+        BetaAppReviewDetail,
+        [EnumMember(Value = "appInfos")]
+        AppInfos,
+        [EnumMember(Value = "appClips")]
+        AppClips,
+        [EnumMember(Value = "appPricePoints")]
+        AppPricePoints,
+        [EnumMember(Value = "endUserLicenseAgreement")]
+        EndUserLicenseAgreement,
+        [EnumMember(Value = "appPriceSchedule")]
+        AppPriceSchedule,
+        /// <summary>
+        /// Names ending in "V2" are separate fields from any names without the suffix.
+        /// </summary>
+        [EnumMember(Value = "appAvailabilityV2")]
+        AppAvailabilityV2,
+        [EnumMember(Value = "inAppPurchases")]
+        InAppPurchases,
+        [EnumMember(Value = "subscriptionGroups")]
+        SubscriptionGroups,
+        [EnumMember(Value = "gameCenterEnabledVersions")]
+        GameCenterEnabledVersions,
+        [EnumMember(Value = "perfPowerMetrics")]
+        PerfPowerMetrics,
+        [EnumMember(Value = "appCustomProductPages")]
+        AppCustomProductPages,
+        /// <summary>
+        /// "inAppPurchasesV2" and "inAppPurchases" are different fields, and both are listed.
+        /// </summary>
+        [EnumMember(Value = "inAppPurchasesV2")]
+        InAppPurchasesV2,
+        [EnumMember(Value = "promotedPurchases")]
+        PromotedPurchases,
+        [EnumMember(Value = "appEvents")]
+        AppEvents,
+        [EnumMember(Value = "reviewSubmissions")]
+        ReviewSubmissions,
+        [EnumMember(Value = "subscriptionGracePeriod")]
+        SubscriptionGracePeriod,
+        [EnumMember(Value = "customerReviews")]
+        CustomerReviews,
+        [EnumMember(Value = "customerReviewSummarizations")]
+        CustomerReviewSummarizations,
+        [EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [EnumMember(Value = "appStoreVersionExperimentsV2")]
+        AppStoreVersionExperimentsV2,
+        [EnumMember(Value = "alternativeDistributionKey")]
+        AlternativeDistributionKey,
+        [EnumMember(Value = "analyticsReportRequests")]
+        AnalyticsReportRequests,
+        [EnumMember(Value = "marketplaceSearchDetail")]
+        MarketplaceSearchDetail,
+        [EnumMember(Value = "buildUploads")]
+        BuildUploads,
+        [EnumMember(Value = "backgroundAssets")]
+        BackgroundAssets,
+        [EnumMember(Value = "betaFeedbackScreenshotSubmissions")]
+        BetaFeedbackScreenshotSubmissions,
+        [EnumMember(Value = "betaFeedbackCrashSubmissions")]
+        BetaFeedbackCrashSubmissions,
+        [EnumMember(Value = "searchKeywords")]
+        SearchKeywords,
+        [EnumMember(Value = "webhooks")]
+        Webhooks,
+        /// <summary>
+        /// Members get implicit integer values in declaration order, so new entries should go at
+        /// the end to keep the existing values stable.
+        /// </summary>
+        [EnumMember(Value = "androidToIosAppMappingDetails")]
+        AndroidToIosAppMappingDetails,
+    }
+}
+#pragma warning restore CS0618

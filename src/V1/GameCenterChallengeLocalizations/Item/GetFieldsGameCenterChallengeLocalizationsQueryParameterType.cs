@@ -1,0 +1,23 @@
+using System.Runtime.Serialization;
+using System;
+namespace Apple.AppStoreConnect.Client.V1.GameCenterChallengeLocalizations.Item
+{
+    /// <summary>
+    /// version and image are relationship names that sit beside the text attributes locale, name
+    /// and description.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterChallengeLocalizationsQueryParameterType
+    {
+        [EnumMember(Value = "locale")]
+        Locale,
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "description")]
+        Description,
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "image")]
+        Image,
+    }
+}

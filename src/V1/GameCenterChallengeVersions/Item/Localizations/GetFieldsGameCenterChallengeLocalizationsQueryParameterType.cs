@@ -1,0 +1,22 @@
+using System.Runtime.Serialization;
+using System;
+namespace Apple.AppStoreConnect.Client.V1.GameCenterChallengeVersions.Item.Localizations
+{
+    /// <summary>
+    /// Mirrors the localization field enums in other namespaces.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterChallengeLocalizationsQueryParameterType
+    {
+        [EnumMember(Value = "locale")]
+        Locale,
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "description")]
+        Description,
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "image")]
+        Image,
+    }
+}

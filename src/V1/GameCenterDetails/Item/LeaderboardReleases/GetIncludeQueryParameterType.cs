@@ -1,0 +1,14 @@
+namespace Apple.AppStoreConnect.Client.V1.GameCenterDetails.Item.LeaderboardReleases
+{
+    /// <summary>
+    /// Only the detail and the leaderboard may be included alongside a leaderboard release.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboard")]
+        GameCenterLeaderboard,
+    }
+}

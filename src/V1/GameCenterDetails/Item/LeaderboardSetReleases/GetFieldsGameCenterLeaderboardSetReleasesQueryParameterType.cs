@@ -1,0 +1,16 @@
+namespace Apple.AppStoreConnect.Client.V1.GameCenterDetails.Item.LeaderboardSetReleases
+{
+    /// <summary>
+    /// Fields that may be requested for a leaderboard set release.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterLeaderboardSetReleasesQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "live")]
+        Live,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardSet")]
+        GameCenterLeaderboardSet,
+    }
+}

@@ -1,0 +1,93 @@
+#pragma warning disable CS0618
+using Apple.AppStoreConnect.Client.Models;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+namespace Apple.AppStoreConnect.Client.V1.GameCenterDetails.Item.Relationships.GameCenterActivities {
+    /// <summary>
+    /// Builds and executes requests for operations under \v1\gameCenterDetails\{id}\relationships\gameCenterActivities
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public class GameCenterActivitiesRequestBuilder : BaseRequestBuilder {
+        /// <summary>
+        /// Instantiates a new <see cref="GameCenterActivitiesRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public GameCenterActivitiesRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/gameCenterDetails/{id}/relationships/gameCenterActivities{?limit*}", pathParameters) {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="GameCenterActivitiesRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public GameCenterActivitiesRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/gameCenterDetails/{id}/relationships/gameCenterActivities{?limit*}", rawUrl) {
+        }
+        /// <summary>
+        /// Get activities for a GameCenterDetail.
+        /// </summary>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <exception cref="Microsoft.Kiota.Abstractions.ApiException">When receiving a 400 status code</exception>
+        /// <exception cref="Microsoft.Kiota.Abstractions.ApiException">When receiving a 401 status code</exception>
+        /// <exception cref="Microsoft.Kiota.Abstractions.ApiException">When receiving a 403 status code</exception>
+        /// <exception cref="Microsoft.Kiota.Abstractions.ApiException">When receiving a 404 status code</exception>
+        /// <exception cref="Microsoft.Kiota.Abstractions.ApiException">When receiving a 429 status code</exception>
+        /// <returns>A <see cref="GameCenterDetailGameCenterActivitiesLinkagesResponse"/></returns>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public async Task<GameCenterDetailGameCenterActivitiesLinkagesResponse?> GetAsync(Action<RequestConfiguration<GameCenterActivitiesRequestBuilder.GameCenterActivitiesRequestBuilderGetQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default) {
+            #nullable restore
+#else
+        public async Task<GameCenterDetailGameCenterActivitiesLinkagesResponse> GetAsync(Action<RequestConfiguration<GameCenterActivitiesRequestBuilder.GameCenterActivitiesRequestBuilderGetQueryParameters>> requestConfiguration = default, CancellationToken cancellationToken = default) {
+#endif
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", ErrorResponse.CreateFromDiscriminatorValue},
+                {"401", ErrorResponse.CreateFromDiscriminatorValue},
+                {"403", ErrorResponse.CreateFromDiscriminatorValue},
+                {"404", ErrorResponse.CreateFromDiscriminatorValue},
+                {"429", ErrorResponse.CreateFromDiscriminatorValue},
+            };
+            return await RequestAdapter.SendAsync<GameCenterDetailGameCenterActivitiesLinkagesResponse>(requestInfo, GameCenterDetailGameCenterActivitiesLinkagesResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Get activities for a GameCenterDetail.
+        /// </summary>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public RequestInformation ToGetRequestInformation(Action<RequestConfiguration<GameCenterActivitiesRequestBuilder.GameCenterActivitiesRequestBuilderGetQueryParameters>>? requestConfiguration = default) {
+            #nullable restore
+#else
+        public RequestInformation ToGetRequestInformation(Action<RequestConfiguration<GameCenterActivitiesRequestBuilder.GameCenterActivitiesRequestBuilderGetQueryParameters>> requestConfiguration = default) {
+#endif
+            var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <returns>A <see cref="GameCenterActivitiesRequestBuilder"/></returns>
+        public GameCenterActivitiesRequestBuilder WithUrl(string rawUrl) {
+            return new GameCenterActivitiesRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Get activities for a GameCenterDetail.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+        public class GameCenterActivitiesRequestBuilderGetQueryParameters {
+            /// <summary>Maximum resources per page.</summary>
+            [QueryParameter("limit")]
+            public int? Limit { get; set; }
+        }
+    }
+}
+#pragma warning restore CS0618

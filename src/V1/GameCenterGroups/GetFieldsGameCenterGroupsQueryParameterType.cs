@@ -1,0 +1,29 @@
+namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups;
+
+// Fields of the group resource itself. Apart from "referenceName", every value here also appears,
+// in the same order, in the include list of this namespace.
+[global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+#pragma warning disable CS1591
+public enum GetFieldsGameCenterGroupsQueryParameterType
+{
+    [global::System.Runtime.Serialization.EnumMember(Value = "referenceName")]
+    ReferenceName,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetails")]
+    GameCenterDetails,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboards")]
+    GameCenterLeaderboards,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardsV2")]
+    GameCenterLeaderboardsV2,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardSets")]
+    GameCenterLeaderboardSets,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardSetsV2")]
+    GameCenterLeaderboardSetsV2,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterAchievements")]
+    GameCenterAchievements,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterAchievementsV2")]
+    GameCenterAchievementsV2,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterActivities")]
+    GameCenterActivities,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterChallenges")]
+    GameCenterChallenges,
+}

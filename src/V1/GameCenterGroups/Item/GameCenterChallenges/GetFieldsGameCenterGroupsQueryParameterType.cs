@@ -1,0 +1,42 @@
+#pragma warning disable CS0618
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item.GameCenterChallenges {
+    /// <summary>
+    /// Lists the fields a caller may name for game center groups in this request; each value is
+    /// sent as its EnumMember text.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterGroupsQueryParameterType
+    #pragma warning restore CS1591
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "referenceName")]
+        ReferenceName,
+        /// <summary>
+        /// "gameCenterDetails" is plural here, unlike the singular "gameCenterDetail" used by the
+        /// other field lists.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetails")]
+        GameCenterDetails,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboards")]
+        GameCenterLeaderboards,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardsV2")]
+        GameCenterLeaderboardsV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardSets")]
+        GameCenterLeaderboardSets,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardSetsV2")]
+        GameCenterLeaderboardSetsV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterAchievements")]
+        GameCenterAchievements,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterAchievementsV2")]
+        GameCenterAchievementsV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterActivities")]
+        GameCenterActivities,
+        /// <summary>
+        /// New members belong at the end, since the integers are implicit and follow declaration
+        /// order.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterChallenges")]
+        GameCenterChallenges,
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,28 @@
+namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item;
+
+// Leaderboard set fields for one group, with the same nine members, 0 to 8, as the parent
+// namespace list. "releases" and "versions" are bare names here, not the "leaderboardSetReleases"
+// form of the detail fields.
+[global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+#pragma warning disable CS1591
+public enum GetFieldsGameCenterLeaderboardSetsQueryParameterType
+{
+    [global::System.Runtime.Serialization.EnumMember(Value = "referenceName")]
+    ReferenceName,
+    [global::System.Runtime.Serialization.EnumMember(Value = "vendorIdentifier")]
+    VendorIdentifier,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetail")]
+    GameCenterDetail,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterGroup")]
+    GameCenterGroup,
+    [global::System.Runtime.Serialization.EnumMember(Value = "groupLeaderboardSet")]
+    GroupLeaderboardSet,
+    [global::System.Runtime.Serialization.EnumMember(Value = "localizations")]
+    Localizations,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboards")]
+    GameCenterLeaderboards,
+    [global::System.Runtime.Serialization.EnumMember(Value = "releases")]
+    Releases,
+    [global::System.Runtime.Serialization.EnumMember(Value = "versions")]
+    Versions,
+}

@@ -1,0 +1,57 @@
+namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item;
+
+// Leaderboard fields for one group, matching the parent namespace list member for member. It holds
+// 22 values, from DefaultFormatter at 0 to Versions at 21.
+[global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+#pragma warning disable CS1591
+public enum GetFieldsGameCenterLeaderboardsQueryParameterType
+{
+    [global::System.Runtime.Serialization.EnumMember(Value = "defaultFormatter")]
+    DefaultFormatter,
+    [global::System.Runtime.Serialization.EnumMember(Value = "referenceName")]
+    ReferenceName,
+    [global::System.Runtime.Serialization.EnumMember(Value = "vendorIdentifier")]
+    VendorIdentifier,
+    [global::System.Runtime.Serialization.EnumMember(Value = "submissionType")]
+    SubmissionType,
+    [global::System.Runtime.Serialization.EnumMember(Value = "scoreSortType")]
+    ScoreSortType,
+    [global::System.Runtime.Serialization.EnumMember(Value = "scoreRangeStart")]
+    ScoreRangeStart,
+    [global::System.Runtime.Serialization.EnumMember(Value = "scoreRangeEnd")]
+    ScoreRangeEnd,
+    [global::System.Runtime.Serialization.EnumMember(Value = "recurrenceStartDate")]
+    RecurrenceStartDate,
+    [global::System.Runtime.Serialization.EnumMember(Value = "recurrenceDuration")]
+    RecurrenceDuration,
+    [global::System.Runtime.Serialization.EnumMember(Value = "recurrenceRule")]
+    RecurrenceRule,
+    [global::System.Runtime.Serialization.EnumMember(Value = "archived")]
+    Archived,
+    [global::System.Runtime.Serialization.EnumMember(Value = "activityProperties")]
+    ActivityProperties,
+    [global::System.Runtime.Serialization.EnumMember(Value = "visibility")]
+    Visibility,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetail")]
+    GameCenterDetail,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterGroup")]
+    GameCenterGroup,
+    [global::System.Runtime.Serialization.EnumMember(Value = "groupLeaderboard")]
+    GroupLeaderboard,
+    [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterLeaderboardSets")]
+    GameCenterLeaderboardSets,
+    [global::System.Runtime.Serialization.EnumMember(Value = "localizations")]
+    Localizations,
+    [global::System.Runtime.Serialization.EnumMember(Value = "releases")]
+    Releases,
+    /// <summary>
+    /// "activity" and "challenge" are singular here, while the detail lists use the plural
+    /// "gameCenterActivities" and "gameCenterChallenges". Each list keeps its own spelling.
+    /// </summary>
+    [global::System.Runtime.Serialization.EnumMember(Value = "activity")]
+    Activity,
+    [global::System.Runtime.Serialization.EnumMember(Value = "challenge")]
+    Challenge,
+    [global::System.Runtime.Serialization.EnumMember(Value = "versions")]
+    Versions,
+}

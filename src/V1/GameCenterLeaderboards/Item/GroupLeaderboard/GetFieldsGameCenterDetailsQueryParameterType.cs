@@ -1,0 +1,59 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboards.Item.GroupLeaderboard
+{
+    /// <summary>
+    /// Fields of the game center detail record for the group leaderboard call. This type has the
+    /// same members as the detail list under leaderboard set releases, but it lives in its own
+    /// namespace, so an edit to one does not carry over to the other.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterDetailsQueryParameterType
+    {
+        [EnumMember(Value = "arcadeEnabled")]
+        ArcadeEnabled,
+        [EnumMember(Value = "challengeEnabled")]
+        ChallengeEnabled,
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "gameCenterAppVersions")]
+        GameCenterAppVersions,
+        [EnumMember(Value = "gameCenterGroup")]
+        GameCenterGroup,
+        [EnumMember(Value = "gameCenterLeaderboards")]
+        GameCenterLeaderboards,
+        [EnumMember(Value = "gameCenterLeaderboardsV2")]
+        GameCenterLeaderboardsV2,
+        [EnumMember(Value = "gameCenterLeaderboardSets")]
+        GameCenterLeaderboardSets,
+        [EnumMember(Value = "gameCenterLeaderboardSetsV2")]
+        GameCenterLeaderboardSetsV2,
+        [EnumMember(Value = "gameCenterAchievements")]
+        GameCenterAchievements,
+        [EnumMember(Value = "gameCenterAchievementsV2")]
+        GameCenterAchievementsV2,
+        [EnumMember(Value = "gameCenterActivities")]
+        GameCenterActivities,
+        [EnumMember(Value = "gameCenterChallenges")]
+        GameCenterChallenges,
+        [EnumMember(Value = "defaultLeaderboard")]
+        DefaultLeaderboard,
+        [EnumMember(Value = "defaultLeaderboardV2")]
+        DefaultLeaderboardV2,
+        [EnumMember(Value = "defaultGroupLeaderboard")]
+        DefaultGroupLeaderboard,
+        [EnumMember(Value = "defaultGroupLeaderboardV2")]
+        DefaultGroupLeaderboardV2,
+        [EnumMember(Value = "achievementReleases")]
+        AchievementReleases,
+        [EnumMember(Value = "activityReleases")]
+        ActivityReleases,
+        [EnumMember(Value = "challengeReleases")]
+        ChallengeReleases,
+        [EnumMember(Value = "leaderboardReleases")]
+        LeaderboardReleases,
+        [EnumMember(Value = "leaderboardSetReleases")]
+        LeaderboardSetReleases,
+        [EnumMember(Value = "challengesMinimumPlatformVersions")]
+        ChallengesMinimumPlatformVersions,
+    }
+}

@@ -1,0 +1,54 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboards.Item.Localizations
+{
+    /// <summary>
+    /// Fields of the parent leaderboard that may be requested when listing its localizations. These
+    /// fields apply only if the leaderboard is part of the response.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterLeaderboardsQueryParameterType
+    {
+        [EnumMember(Value = "defaultFormatter")]
+        DefaultFormatter,
+        [EnumMember(Value = "referenceName")]
+        ReferenceName,
+        [EnumMember(Value = "vendorIdentifier")]
+        VendorIdentifier,
+        [EnumMember(Value = "submissionType")]
+        SubmissionType,
+        [EnumMember(Value = "scoreSortType")]
+        ScoreSortType,
+        [EnumMember(Value = "scoreRangeStart")]
+        ScoreRangeStart,
+        [EnumMember(Value = "scoreRangeEnd")]
+        ScoreRangeEnd,
+        [EnumMember(Value = "recurrenceStartDate")]
+        RecurrenceStartDate,
+        [EnumMember(Value = "recurrenceDuration")]
+        RecurrenceDuration,
+        [EnumMember(Value = "recurrenceRule")]
+        RecurrenceRule,
+        [EnumMember(Value = "archived")]
+        Archived,
+        [EnumMember(Value = "activityProperties")]
+        ActivityProperties,
+        [EnumMember(Value = "visibility")]
+        Visibility,
+        [EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [EnumMember(Value = "gameCenterGroup")]
+        GameCenterGroup,
+        [EnumMember(Value = "groupLeaderboard")]
+        GroupLeaderboard,
+        [EnumMember(Value = "gameCenterLeaderboardSets")]
+        GameCenterLeaderboardSets,
+        [EnumMember(Value = "localizations")]
+        Localizations,
+        [EnumMember(Value = "releases")]
+        Releases,
+        [EnumMember(Value = "activity")]
+        Activity,
+        [EnumMember(Value = "challenge")]
+        Challenge,
+    }
+}

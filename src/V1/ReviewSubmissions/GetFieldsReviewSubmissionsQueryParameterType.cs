@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.ReviewSubmissions {
+    /// <summary>
+    /// Review submission field names for the list request. Items and the actor relationships only
+    /// select fields here.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsReviewSubmissionsQueryParameterType {
+        [EnumMember(Value = "platform")]
+        Platform,
+        [EnumMember(Value = "submittedDate")]
+        SubmittedDate,
+        [EnumMember(Value = "state")]
+        State,
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "items")]
+        Items,
+        [EnumMember(Value = "appStoreVersionForReview")]
+        AppStoreVersionForReview,
+        [EnumMember(Value = "submittedByActor")]
+        SubmittedByActor,
+        [EnumMember(Value = "lastUpdatedByActor")]
+        LastUpdatedByActor,
+    }
+}

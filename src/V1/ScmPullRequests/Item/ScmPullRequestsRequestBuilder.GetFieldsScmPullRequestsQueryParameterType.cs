@@ -1,0 +1,40 @@
+namespace Apple.AppStoreConnect.Client.V1.ScmPullRequests.Item {
+    /// <summary>
+    /// These are the field choices for a pull request. The source and destination entries come in
+    /// matching owner, name and branch triples.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsScmPullRequestsQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "title")]
+        Title,
+        [global::System.Runtime.Serialization.EnumMember(Value = "number")]
+        Number,
+        [global::System.Runtime.Serialization.EnumMember(Value = "webUrl")]
+        WebUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "sourceRepositoryOwner")]
+        SourceRepositoryOwner,
+        [global::System.Runtime.Serialization.EnumMember(Value = "sourceRepositoryName")]
+        SourceRepositoryName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "sourceBranchName")]
+        SourceBranchName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "destinationRepositoryOwner")]
+        DestinationRepositoryOwner,
+        [global::System.Runtime.Serialization.EnumMember(Value = "destinationRepositoryName")]
+        DestinationRepositoryName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "destinationBranchName")]
+        DestinationBranchName,
+        /// <summary>
+        /// These two are boolean attributes on the pull request.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "isClosed")]
+        IsClosed,
+        [global::System.Runtime.Serialization.EnumMember(Value = "isCrossRepository")]
+        IsCrossRepository,
+        /// <summary>
+        /// This is the only relationship, and the only include option.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "repository")]
+        Repository,
+    }
+}

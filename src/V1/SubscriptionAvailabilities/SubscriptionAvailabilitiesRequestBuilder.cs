@@ -1,0 +1,113 @@
+using Apple.AppStoreConnect.Client.Models;
+using Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+namespace Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities
+{
+    /// <summary>
+    /// Provides operations to manage the collection of v1 entities.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class SubscriptionAvailabilitiesRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Provides operations to manage the collection of v1 entities.
+        /// </summary>
+        /// <param name="position">Unique identifier for the resource.</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.SubscriptionAvailabilitiesItemRequestBuilder"/></returns>
+        public global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.SubscriptionAvailabilitiesItemRequestBuilder this[string position]
+        {
+            get
+            {
+                var urlTplParams = new Dictionary<string, object>(PathParameters);
+                urlTplParams.Add("id", position);
+                return new global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.SubscriptionAvailabilitiesItemRequestBuilder(urlTplParams, RequestAdapter);
+            }
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.SubscriptionAvailabilitiesRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public SubscriptionAvailabilitiesRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/subscriptionAvailabilities", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.SubscriptionAvailabilitiesRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public SubscriptionAvailabilitiesRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/subscriptionAvailabilities", rawUrl)
+        {
+        }
+        /// <summary>
+        /// Create a new relationship between an app and territories to determine its availability.
+        /// </summary>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse"/></returns>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 400 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 401 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 403 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 409 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 422 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 429 status code</exception>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public async Task<global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse?> PostAsync(global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityCreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+#nullable restore
+#else
+        public async Task<global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse> PostAsync(global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityCreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>> requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+#endif
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = ToPostRequestInformation(body, requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
+            {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"409", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"422", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
+                {"429", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
+            };
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Create a new relationship between an app and territories to determine its availability.
+        /// </summary>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public RequestInformation ToPostRequestInformation(global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityCreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default)
+        {
+#nullable restore
+#else
+        public RequestInformation ToPostRequestInformation(global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityCreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>> requestConfiguration = default)
+        {
+#endif
+            if(body == null) throw new ArgumentNullException(nameof(body));
+            var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.SubscriptionAvailabilitiesRequestBuilder"/></returns>
+        public global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.SubscriptionAvailabilitiesRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.SubscriptionAvailabilitiesRequestBuilder(rawUrl, RequestAdapter);
+        }
+    }
+}

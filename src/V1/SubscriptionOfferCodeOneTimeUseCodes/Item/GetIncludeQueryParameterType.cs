@@ -1,0 +1,12 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.SubscriptionOfferCodeOneTimeUseCodes.Item {
+    /// <summary>
+    /// Only the parent offer code can be included with a one-time-use code batch.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "offerCode")]
+        OfferCode,
+    }
+}

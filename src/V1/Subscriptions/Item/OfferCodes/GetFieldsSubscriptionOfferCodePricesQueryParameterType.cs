@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Subscriptions.Item.OfferCodes {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsSubscriptionOfferCodePricesQueryParameterType
+    {
+        [EnumMember(Value = "territory")]
+        Territory,
+        [EnumMember(Value = "subscriptionPricePoint")]
+        SubscriptionPricePoint,
+    }
+}

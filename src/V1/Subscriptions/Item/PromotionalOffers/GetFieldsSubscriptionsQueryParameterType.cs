@@ -1,0 +1,45 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Subscriptions.Item.PromotionalOffers {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsSubscriptionsQueryParameterType
+    {
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "productId")]
+        ProductId,
+        [EnumMember(Value = "familySharable")]
+        FamilySharable,
+        [EnumMember(Value = "state")]
+        State,
+        [EnumMember(Value = "subscriptionPeriod")]
+        SubscriptionPeriod,
+        [EnumMember(Value = "reviewNote")]
+        ReviewNote,
+        [EnumMember(Value = "groupLevel")]
+        GroupLevel,
+        [EnumMember(Value = "subscriptionLocalizations")]
+        SubscriptionLocalizations,
+        [EnumMember(Value = "appStoreReviewScreenshot")]
+        AppStoreReviewScreenshot,
+        [EnumMember(Value = "group")]
+        Group,
+        [EnumMember(Value = "introductoryOffers")]
+        IntroductoryOffers,
+        [EnumMember(Value = "promotionalOffers")]
+        PromotionalOffers,
+        [EnumMember(Value = "offerCodes")]
+        OfferCodes,
+        [EnumMember(Value = "prices")]
+        Prices,
+        [EnumMember(Value = "pricePoints")]
+        PricePoints,
+        [EnumMember(Value = "promotedPurchase")]
+        PromotedPurchase,
+        [EnumMember(Value = "subscriptionAvailability")]
+        SubscriptionAvailability,
+        [EnumMember(Value = "winBackOffers")]
+        WinBackOffers,
+        [EnumMember(Value = "images")]
+        Images,
+    }
+}

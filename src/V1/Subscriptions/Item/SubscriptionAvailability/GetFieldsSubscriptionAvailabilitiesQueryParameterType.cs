@@ -1,0 +1,11 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsSubscriptionAvailabilitiesQueryParameterType
+    {
+        [EnumMember(Value = "availableInNewTerritories")]
+        AvailableInNewTerritories,
+        [EnumMember(Value = "availableTerritories")]
+        AvailableTerritories,
+    }
+}

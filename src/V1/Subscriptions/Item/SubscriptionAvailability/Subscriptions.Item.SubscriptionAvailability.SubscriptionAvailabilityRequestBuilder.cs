@@ -1,0 +1,101 @@
+using Apple.AppStoreConnect.Client.Models;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+namespace Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \v1\subscriptions\{id}\subscriptionAvailability
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public partial class SubscriptionAvailabilityRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder"/> and sets the default values.</summary>
+        /// <param name="pathParameters">The raw url or the url-template parameters.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public SubscriptionAvailabilityRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/subscriptions/{id}/subscriptionAvailability{?fields%5BsubscriptionAvailabilities%5D,fields%5Bterritories%5D,include,limit%5BavailableTerritories%5D*}", pathParameters)
+        {
+        }
+        /// <summary>Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder"/> and sets the default values.</summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public SubscriptionAvailabilityRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v1/subscriptions/{id}/subscriptionAvailability{?fields%5BsubscriptionAvailabilities%5D,fields%5Bterritories%5D,include,limit%5BavailableTerritories%5D*}", rawUrl)
+        {
+        }
+        /// <summary>
+        /// Get the territories this subscription is available in.
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse"/></returns>
+        /// <param name="cancellationToken">The cancellation token to use when cancelling requests</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public async Task<global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse?> GetAsync(Action<RequestConfiguration<global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder.SubscriptionAvailabilityRequestBuilderGetQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+#nullable restore
+#else
+        public async Task<global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse> GetAsync(Action<RequestConfiguration<global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder.SubscriptionAvailabilityRequestBuilderGetQueryParameters>> requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+#endif
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
+            {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "429", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+            };
+            return await this.RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.SubscriptionAvailabilityResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Get the territories this subscription is available in.
+        /// </summary>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public RequestInformation ToGetRequestInformation(Action<RequestConfiguration<global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder.SubscriptionAvailabilityRequestBuilderGetQueryParameters>>? requestConfiguration = default)
+        {
+#nullable restore
+#else
+        public RequestInformation ToGetRequestInformation(Action<RequestConfiguration<global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder.SubscriptionAvailabilityRequestBuilderGetQueryParameters>> requestConfiguration = default)
+        {
+#endif
+            var requestInfo = new RequestInformation(Method.GET, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder"/></returns>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        public global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.SubscriptionAvailabilityRequestBuilder(rawUrl, RequestAdapter);
+        }
+        /// <summary>
+        /// Get the territories this subscription is available in.
+        /// </summary>
+        [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+        public partial class SubscriptionAvailabilityRequestBuilderGetQueryParameters
+        {
+            /// <summary>Fields to return for subscriptionAvailabilities.</summary>
+            [QueryParameter("fields%5BsubscriptionAvailabilities%5D")]
+            public global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.GetFieldsSubscriptionAvailabilitiesQueryParameterType[]? FieldssubscriptionAvailabilities { get; set; }
+            [QueryParameter("fields%5Bterritories%5D")]
+            public global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.GetFieldsTerritoriesQueryParameterType[]? Fieldsterritories { get; set; }
+            [QueryParameter("include")]
+            public global::Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionAvailability.GetIncludeQueryParameterType[]? Include { get; set; }
+            /// <summary>Maximum number of related territories returned (only when they are included).</summary>
+            [QueryParameter("limit%5BavailableTerritories%5D")]
+            public int? LimitavailableTerritories { get; set; }
+        }
+    }
+}

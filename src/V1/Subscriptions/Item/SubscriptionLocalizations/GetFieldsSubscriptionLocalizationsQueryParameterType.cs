@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Subscriptions.Item.SubscriptionLocalizations {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsSubscriptionLocalizationsQueryParameterType
+    {
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "locale")]
+        Locale,
+        [EnumMember(Value = "description")]
+        Description,
+        [EnumMember(Value = "state")]
+        State,
+        [EnumMember(Value = "subscription")]
+        Subscription,
+    }
+}

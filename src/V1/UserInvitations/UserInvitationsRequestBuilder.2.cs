@@ -1,0 +1,232 @@
+namespace Apple.AppStoreConnect.Client.V1.UserInvitations {
+    /// <summary>
+    /// Field names for apps included in the invitation list response. The members match the
+    /// single-invitation and visible-apps enums, but each is a separate type in its own namespace,
+    /// so values from one cannot be passed where another is expected without conversion.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppsQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "accessibilityUrl")]
+        AccessibilityUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "name")]
+        Name,
+        [global::System.Runtime.Serialization.EnumMember(Value = "bundleId")]
+        BundleId,
+        [global::System.Runtime.Serialization.EnumMember(Value = "sku")]
+        Sku,
+        [global::System.Runtime.Serialization.EnumMember(Value = "primaryLocale")]
+        PrimaryLocale,
+        /// <summary>
+        /// The wire name keeps its full spelling; only the C# member is Pascal-cased.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "isOrEverWasMadeForKids")]
+        IsOrEverWasMadeForKids,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrl")]
+        SubscriptionStatusUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrlVersion")]
+        SubscriptionStatusUrlVersion,
+        /// <summary>
+        /// The sandbox status URL and version are fields of their own and are not returned when
+        /// only the production ones are requested.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrlForSandbox")]
+        SubscriptionStatusUrlForSandbox,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionStatusUrlVersionForSandbox")]
+        SubscriptionStatusUrlVersionForSandbox,
+        [global::System.Runtime.Serialization.EnumMember(Value = "contentRightsDeclaration")]
+        ContentRightsDeclaration,
+        [global::System.Runtime.Serialization.EnumMember(Value = "streamlinedPurchasingEnabled")]
+        StreamlinedPurchasingEnabled,
+        [global::System.Runtime.Serialization.EnumMember(Value = "accessibilityDeclarations")]
+        AccessibilityDeclarations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appEncryptionDeclarations")]
+        AppEncryptionDeclarations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreIcon")]
+        AppStoreIcon,
+        [global::System.Runtime.Serialization.EnumMember(Value = "ciProduct")]
+        CiProduct,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaTesters")]
+        BetaTesters,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaGroups")]
+        BetaGroups,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersions")]
+        AppStoreVersions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appTags")]
+        AppTags,
+        [global::System.Runtime.Serialization.EnumMember(Value = "preReleaseVersions")]
+        PreReleaseVersions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaAppLocalizations")]
+        BetaAppLocalizations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "builds")]
+        Builds,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaLicenseAgreement")]
+        BetaLicenseAgreement,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaAppReviewDetail")]
+        BetaAppReviewDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appInfos")]
+        AppInfos,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appClips")]
+        AppClips,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appPricePoints")]
+        AppPricePoints,
+        [global::System.Runtime.Serialization.EnumMember(Value = "endUserLicenseAgreement")]
+        EndUserLicenseAgreement,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appPriceSchedule")]
+        AppPriceSchedule,
+        /// <summary>
+        /// V2 members serialize with the suffix included, so they never select the unsuffixed field
+        /// of the same stem.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "appAvailabilityV2")]
+        AppAvailabilityV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "inAppPurchases")]
+        InAppPurchases,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionGroups")]
+        SubscriptionGroups,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterEnabledVersions")]
+        GameCenterEnabledVersions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "perfPowerMetrics")]
+        PerfPowerMetrics,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appCustomProductPages")]
+        AppCustomProductPages,
+        [global::System.Runtime.Serialization.EnumMember(Value = "inAppPurchasesV2")]
+        InAppPurchasesV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "promotedPurchases")]
+        PromotedPurchases,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appEvents")]
+        AppEvents,
+        [global::System.Runtime.Serialization.EnumMember(Value = "reviewSubmissions")]
+        ReviewSubmissions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "subscriptionGracePeriod")]
+        SubscriptionGracePeriod,
+        [global::System.Runtime.Serialization.EnumMember(Value = "customerReviews")]
+        CustomerReviews,
+        [global::System.Runtime.Serialization.EnumMember(Value = "customerReviewSummarizations")]
+        CustomerReviewSummarizations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "gameCenterDetail")]
+        GameCenterDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersionExperimentsV2")]
+        AppStoreVersionExperimentsV2,
+        [global::System.Runtime.Serialization.EnumMember(Value = "alternativeDistributionKey")]
+        AlternativeDistributionKey,
+        [global::System.Runtime.Serialization.EnumMember(Value = "analyticsReportRequests")]
+        AnalyticsReportRequests,
+        [global::System.Runtime.Serialization.EnumMember(Value = "marketplaceSearchDetail")]
+        MarketplaceSearchDetail,
+        [global::System.Runtime.Serialization.EnumMember(Value = "buildUploads")]
+        BuildUploads,
+        [global::System.Runtime.Serialization.EnumMember(Value = "backgroundAssets")]
+        BackgroundAssets,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaFeedbackScreenshotSubmissions")]
+        BetaFeedbackScreenshotSubmissions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaFeedbackCrashSubmissions")]
+        BetaFeedbackCrashSubmissions,
+        [global::System.Runtime.Serialization.EnumMember(Value = "searchKeywords")]
+        SearchKeywords,
+        [global::System.Runtime.Serialization.EnumMember(Value = "webhooks")]
+        Webhooks,
+        [global::System.Runtime.Serialization.EnumMember(Value = "androidToIosAppMappingDetails")]
+        AndroidToIosAppMappingDetails,
+    }
+    /// <summary>
+    /// Field names for the invitation resources in the list response; the wire strings are the
+    /// EnumMember values.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsUserInvitationsQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "email")]
+        Email,
+        [global::System.Runtime.Serialization.EnumMember(Value = "firstName")]
+        FirstName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "lastName")]
+        LastName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "expirationDate")]
+        ExpirationDate,
+        [global::System.Runtime.Serialization.EnumMember(Value = "roles")]
+        Roles,
+        [global::System.Runtime.Serialization.EnumMember(Value = "allAppsVisible")]
+        AllAppsVisible,
+        [global::System.Runtime.Serialization.EnumMember(Value = "provisioningAllowed")]
+        ProvisioningAllowed,
+        /// <summary>
+        /// Selecting visibleApps gives linkage only; pair it with the visibleApps include to
+        /// receive the apps.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "visibleApps")]
+        VisibleApps,
+    }
+    /// <summary>
+    /// Role values for filtering the invitation list. Unlike the camel-case field names, these
+    /// serialize in upper case with underscores, and the member names repeat that spelling
+    /// unchanged, so the Value string must match it exactly.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFilterRolesQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "ADMIN")]
+        ADMIN,
+        [global::System.Runtime.Serialization.EnumMember(Value = "FINANCE")]
+        FINANCE,
+        [global::System.Runtime.Serialization.EnumMember(Value = "ACCOUNT_HOLDER")]
+        ACCOUNT_HOLDER,
+        [global::System.Runtime.Serialization.EnumMember(Value = "SALES")]
+        SALES,
+        [global::System.Runtime.Serialization.EnumMember(Value = "MARKETING")]
+        MARKETING,
+        [global::System.Runtime.Serialization.EnumMember(Value = "APP_MANAGER")]
+        APP_MANAGER,
+        [global::System.Runtime.Serialization.EnumMember(Value = "DEVELOPER")]
+        DEVELOPER,
+        [global::System.Runtime.Serialization.EnumMember(Value = "ACCESS_TO_REPORTS")]
+        ACCESS_TO_REPORTS,
+        [global::System.Runtime.Serialization.EnumMember(Value = "CUSTOMER_SUPPORT")]
+        CUSTOMER_SUPPORT,
+        [global::System.Runtime.Serialization.EnumMember(Value = "CREATE_APPS")]
+        CREATE_APPS,
+        /// <summary>
+        /// Roles are matched by exact string, so a role missing from this list cannot be filtered
+        /// on through this enum.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "CLOUD_MANAGED_DEVELOPER_ID")]
+        CLOUD_MANAGED_DEVELOPER_ID,
+        [global::System.Runtime.Serialization.EnumMember(Value = "CLOUD_MANAGED_APP_DISTRIBUTION")]
+        CLOUD_MANAGED_APP_DISTRIBUTION,
+        [global::System.Runtime.Serialization.EnumMember(Value = "GENERATE_INDIVIDUAL_KEYS")]
+        GENERATE_INDIVIDUAL_KEYS,
+    }
+    /// <summary>
+    /// Visible apps are the only resource that may be included with the invitation list.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "visibleApps")]
+        VisibleApps,
+    }
+    /// <summary>
+    /// Sort keys for the invitation list. A leading minus in the wire value reverses the order;
+    /// since C# names cannot contain '-', those members are spelled with a Minus_ prefix instead.
+    /// Only email and lastName can be sorted on, each either way.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetSortQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "email")]
+        Email,
+        /// <summary>
+        /// Serializes as "-email", sorting by email in reverse order.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "-email")]
+        Minus_email,
+        [global::System.Runtime.Serialization.EnumMember(Value = "lastName")]
+        LastName,
+        /// <summary>
+        /// Serializes as "-lastName", sorting by last name in reverse order.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "-lastName")]
+        Minus_lastName,
+    }
+}
+#pragma warning restore CS0618

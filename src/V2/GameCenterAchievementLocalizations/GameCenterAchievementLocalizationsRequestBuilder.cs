@@ -1,0 +1,114 @@
+using Apple.AppStoreConnect.Client.Models;
+using Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.Item;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+namespace Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations
+{
+    /// <summary>
+    /// Builds and executes requests for operations under \v2\gameCenterAchievementLocalizations
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class GameCenterAchievementLocalizationsRequestBuilder : BaseRequestBuilder
+    {
+        /// <summary>
+        /// Gets an item from the Apple.AppStoreConnect.Client.v2.gameCenterAchievementLocalizations.item collection
+        /// </summary>
+        /// <param name="position">Unique identifier for this resource.</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.Item.GameCenterAchievementLocalizationsItemRequestBuilder"/></returns>
+        public global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.Item.GameCenterAchievementLocalizationsItemRequestBuilder this[string position]
+        {
+            get
+            {
+                var urlTplParams = new Dictionary<string, object>(PathParameters);
+                urlTplParams.Add("id", position);
+                return new global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.Item.GameCenterAchievementLocalizationsItemRequestBuilder(urlTplParams, RequestAdapter);
+            }
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.GameCenterAchievementLocalizationsRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="pathParameters">Path parameters for the request</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public GameCenterAchievementLocalizationsRequestBuilder(Dictionary<string, object> pathParameters, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v2/gameCenterAchievementLocalizations", pathParameters)
+        {
+        }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.GameCenterAchievementLocalizationsRequestBuilder"/> and sets the default values.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <param name="requestAdapter">The request adapter to use to execute the requests.</param>
+        public GameCenterAchievementLocalizationsRequestBuilder(string rawUrl, IRequestAdapter requestAdapter) : base(requestAdapter, "{+baseurl}/v2/gameCenterAchievementLocalizations", rawUrl)
+        {
+        }
+        /// <summary>
+        /// Create a new localization for an achievement.
+        /// </summary>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2Response"/></returns>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 400 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 401 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 403 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 409 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 422 status code</exception>
+        /// <exception cref="global::Apple.AppStoreConnect.Client.Models.ErrorResponse">When receiving a 429 status code</exception>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public async Task<global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2Response?> PostAsync(global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+#nullable restore
+#else
+        public async Task<global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2Response> PostAsync(global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>> requestConfiguration = default, CancellationToken cancellationToken = default)
+        {
+#endif
+            _ = body ?? throw new ArgumentNullException(nameof(body));
+            var requestInfo = ToPostRequestInformation(body, requestConfiguration);
+            var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
+            {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "409", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "422", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+                { "429", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
+            };
+            return await this.RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2Response>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2Response.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
+        }
+        /// <summary>
+        /// Create a new localization for an achievement.
+        /// </summary>
+        /// <param name="body">The request body</param>
+        /// <param name="requestConfiguration">Configuration for the request such as headers, query parameters, and middleware options.</param>
+        /// <returns>A <see cref="RequestInformation"/></returns>
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public RequestInformation ToPostRequestInformation(global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default)
+        {
+#nullable restore
+#else
+        public RequestInformation ToPostRequestInformation(global::Apple.AppStoreConnect.Client.Models.GameCenterAchievementLocalizationV2CreateRequest body, Action<RequestConfiguration<DefaultQueryParameters>> requestConfiguration = default)
+        {
+#endif
+            _ = body ?? throw new ArgumentNullException(nameof(body));
+            var requestInfo = new RequestInformation(Method.POST, UrlTemplate, PathParameters);
+            requestInfo.Configure(requestConfiguration);
+            requestInfo.Headers.TryAdd("Accept", "application/json");
+            requestInfo.SetContentFromParsable(RequestAdapter, "application/json", body);
+            return requestInfo;
+        }
+        /// <summary>
+        /// Returns a request builder with the provided arbitrary URL. Using this method means any other path or query parameters are ignored.
+        /// </summary>
+        /// <param name="rawUrl">The raw URL to use for the request builder.</param>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.GameCenterAchievementLocalizationsRequestBuilder"/></returns>
+        public global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.GameCenterAchievementLocalizationsRequestBuilder WithUrl(string rawUrl)
+        {
+            return new global::Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.GameCenterAchievementLocalizationsRequestBuilder(rawUrl, RequestAdapter);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V2.GameCenterAchievementLocalizations.Item {
+    /// <summary>
+    /// Version and image are relationship fields; choosing them returns links, and the related
+    /// records themselves need the include parameter.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterAchievementLocalizationsQueryParameterType
+    {
+        [EnumMember(Value = "locale")]
+        Locale,
+        [EnumMember(Value = "name")]
+        Name,
+        [EnumMember(Value = "beforeEarnedDescription")]
+        BeforeEarnedDescription,
+        [EnumMember(Value = "afterEarnedDescription")]
+        AfterEarnedDescription,
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "image")]
+        Image,
+    }
+}

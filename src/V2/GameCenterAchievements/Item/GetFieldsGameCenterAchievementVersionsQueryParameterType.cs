@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V2.GameCenterAchievements.Item {
+    /// <summary>
+    /// Fields for embedded versions, which only apply when versions is included.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsGameCenterAchievementVersionsQueryParameterType
+    {
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "state")]
+        State,
+        [EnumMember(Value = "achievement")]
+        Achievement,
+        [EnumMember(Value = "localizations")]
+        Localizations,
+    }
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System;
+namespace Apple.AppStoreConnect.Client.V2.GameCenterLeaderboardSetVersions.Item.Localizations
+{
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public enum GetIncludeQueryParameterType
+    #pragma warning restore CS1591
+    {
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "image")]
+        Image,
+    }
+}

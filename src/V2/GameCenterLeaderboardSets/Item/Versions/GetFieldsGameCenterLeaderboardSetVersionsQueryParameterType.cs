@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System;
+namespace Apple.AppStoreConnect.Client.V2.GameCenterLeaderboardSets.Item.Versions
+{
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public enum GetFieldsGameCenterLeaderboardSetVersionsQueryParameterType
+    #pragma warning restore CS1591
+    {
+        [EnumMember(Value = "version")]
+        Version,
+        [EnumMember(Value = "state")]
+        State,
+        [EnumMember(Value = "leaderboardSet")]
+        LeaderboardSet,
+        [EnumMember(Value = "localizations")]
+        Localizations,
+    }
+}

@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V2.GameCenterLeaderboardVersions.Item
+{
+    [GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public enum GetIncludeQueryParameterType
+    #pragma warning restore CS1591
+    {
+        [EnumMember(Value = "leaderboard")]
+        Leaderboard,
+        [EnumMember(Value = "localizations")]
+        Localizations,
+    }
+}

@@ -1,0 +1,13 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V2.InAppPurchases.Item {
+    [GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsInAppPurchasePriceSchedulesQueryParameterType {
+        [EnumMember(Value = "baseTerritory")]
+        BaseTerritory,
+        [EnumMember(Value = "manualPrices")]
+        ManualPrices,
+        [EnumMember(Value = "automaticPrices")]
+        AutomaticPrices,
+    }
+}

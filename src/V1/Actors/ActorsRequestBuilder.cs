@@ -102,14 +102,14 @@ namespace Apple.AppStoreConnect.Client.V1.Actors
 #if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
 #nullable enable
             [global::Microsoft.Kiota.Abstractions.QueryParameter("fields%5Bactors%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsActorsQueryParameterType[]? Fieldsactors { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.Actors.GetFieldsActorsQueryParameterType[]? Fieldsactors { get; set; }
             /// <summary>filter by id(s)</summary>
             [global::Microsoft.Kiota.Abstractions.QueryParameter("filter%5Bid%5D")]
             public string[]? Filterid { get; set; }
 #nullable restore
 #else
             [global::Microsoft.Kiota.Abstractions.QueryParameter("fields%5Bactors%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsActorsQueryParameterType[] Fieldsactors { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.Actors.GetFieldsActorsQueryParameterType[] Fieldsactors { get; set; }
             /// <summary>filter by id(s)</summary>
             [global::Microsoft.Kiota.Abstractions.QueryParameter("filter%5Bid%5D")]
             public string[] Filterid { get; set; }

@@ -1,7 +1,6 @@
 using Apple.AppStoreConnect.Client.Models;
 using Apple.AppStoreConnect.Client.V1.AlternativeDistributionKeys.Item;
 using Microsoft.Kiota.Abstractions;
-using Microsoft.Kiota.Abstractions.Method;
 using Microsoft.Kiota.Abstractions.Serialization;
 using System;
 using System.Collections.Generic;

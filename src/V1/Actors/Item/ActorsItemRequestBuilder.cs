@@ -89,11 +89,11 @@ namespace Apple.AppStoreConnect.Client.V1.Actors.Item
 #if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
 #nullable enable
             [global::Microsoft.Kiota.Abstractions.QueryParameter("fields%5Bactors%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsActorsQueryParameterType[]? Fieldsactors { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.Actors.Item.GetFieldsActorsQueryParameterType[]? Fieldsactors { get; set; }
 #nullable restore
 #else
             [global::Microsoft.Kiota.Abstractions.QueryParameter("fields%5Bactors%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsActorsQueryParameterType[] Fieldsactors { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.Actors.Item.GetFieldsActorsQueryParameterType[] Fieldsactors { get; set; }
 #endif
         }
     }

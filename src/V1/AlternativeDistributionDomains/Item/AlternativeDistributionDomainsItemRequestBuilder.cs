@@ -127,11 +127,11 @@ namespace Apple.AppStoreConnect.Client.V1.AlternativeDistributionDomains.Item
 #if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
 #nullable enable
             [global::Microsoft.Kiota.Abstractions.QueryParameter("fields%5BalternativeDistributionDomains%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsAlternativeDistributionDomainsQueryParameterType[]? FieldsalternativeDistributionDomains { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AlternativeDistributionDomains.Item.GetFieldsAlternativeDistributionDomainsQueryParameterType[]? FieldsalternativeDistributionDomains { get; set; }
 #nullable restore
 #else
             [global::Microsoft.Kiota.Abstractions.QueryParameter("fields%5BalternativeDistributionDomains%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsAlternativeDistributionDomainsQueryParameterType[] FieldsalternativeDistributionDomains { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AlternativeDistributionDomains.Item.GetFieldsAlternativeDistributionDomainsQueryParameterType[] FieldsalternativeDistributionDomains { get; set; }
 #endif
         }
     }

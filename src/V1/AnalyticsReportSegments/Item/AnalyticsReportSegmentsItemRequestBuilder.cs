@@ -80,7 +80,7 @@ namespace Apple.AppStoreConnect.Client.V1.AnalyticsReportSegments.Item {
         public class AnalyticsReportSegmentsItemRequestBuilderGetQueryParameters {
             /// <summary>Fields to return for included related types.</summary>
             [QueryParameter("fields%5BanalyticsReportSegments%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsAnalyticsReportSegmentsQueryParameterType?[]? FieldsanalyticsReportSegments { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AnalyticsReportSegments.Item.GetFieldsAnalyticsReportSegmentsQueryParameterType?[]? FieldsanalyticsReportSegments { get; set; }
         }
     }
 }

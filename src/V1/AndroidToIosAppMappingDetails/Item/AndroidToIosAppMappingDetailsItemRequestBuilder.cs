@@ -174,7 +174,7 @@ namespace Apple.AppStoreConnect.Client.V1.AndroidToIosAppMappingDetails.Item {
         public class AndroidToIosAppMappingDetailsItemRequestBuilderGetQueryParameters {
             /// <summary>Fields to return for included related types.</summary>
             [QueryParameter("fields%5BandroidToIosAppMappingDetails%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsAndroidToIosAppMappingDetailsQueryParameterType?[]? FieldsandroidToIosAppMappingDetails { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AndroidToIosAppMappingDetails.Item.GetFieldsAndroidToIosAppMappingDetailsQueryParameterType?[]? FieldsandroidToIosAppMappingDetails { get; set; }
         }
     }
 }

@@ -165,16 +165,16 @@ namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item {
             /// expanded.
             /// </summary>
             [QueryParameter("fields%5BappCustomProductPageLocalizations%5D")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageVersionsItemRequestBuilder.GetFieldsAppCustomProductPageLocalizationsQueryParameterType[]? FieldsappCustomProductPageLocalizations { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.GetFieldsAppCustomProductPageLocalizationsQueryParameterType[]? FieldsappCustomProductPageLocalizations { get; set; }
             /// <summary>
             /// Arrays are expanded by the template as a comma-separated list; leaving the property
             /// null omits the parameter entirely.
             /// </summary>
             [QueryParameter("fields%5BappCustomProductPageVersions%5D")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageVersionsItemRequestBuilder.GetFieldsAppCustomProductPageVersionsQueryParameterType[]? FieldsappCustomProductPageVersions { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.GetFieldsAppCustomProductPageVersionsQueryParameterType[]? FieldsappCustomProductPageVersions { get; set; }
             /// <summary>Relationship data to include in the response.</summary>
             [QueryParameter("include")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageVersionsItemRequestBuilder.GetIncludeQueryParameterType[]? Include { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.GetIncludeQueryParameterType[]? Include { get; set; }
             /// <summary>
             /// Caps how many related localizations come back with the included data; null leaves
             /// the service's default in place.

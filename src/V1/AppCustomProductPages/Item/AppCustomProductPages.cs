@@ -1,4 +1,3 @@
-using Microsoft.Extensions.Options;
 using Microsoft.Kiota.Abstractions;
 using Microsoft.Kiota.Serialization.Json;
 using System.Text.Json;

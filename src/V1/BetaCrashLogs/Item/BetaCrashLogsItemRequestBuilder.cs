@@ -86,7 +86,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaCrashLogs.Item {
         public class BetaCrashLogsItemRequestBuilderGetQueryParameters {
             /// <summary>the fields to return for included related types.</summary>
             [QueryParameter("fields%5BbetaCrashLogs%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsBetaCrashLogsQueryParameterType[] FieldsbetaCrashLogs { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.BetaCrashLogs.Item.GetFieldsBetaCrashLogsQueryParameterType[] FieldsbetaCrashLogs { get; set; }
         }
     }
 }

@@ -143,10 +143,10 @@ namespace Apple.AppStoreConnect.Client.V1.BetaFeedbackCrashSubmissions.Item {
         public class BetaFeedbackCrashSubmissionsItemRequestBuilderGetQueryParameters {
             /// <summary>the fields to return for included related types.</summary>
             [QueryParameter("fields%5BbetaFeedbackCrashSubmissions%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsBetaFeedbackCrashSubmissionsQueryParameterType[] FieldsbetaFeedbackCrashSubmissions { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.BetaFeedbackCrashSubmissions.Item.GetFieldsBetaFeedbackCrashSubmissionsQueryParameterType[] FieldsbetaFeedbackCrashSubmissions { get; set; }
             /// <summary>relationship data to include in the response.</summary>
             [QueryParameter("include")]
-            public global::Apple.AppStoreConnect.Client.Models.GetIncludeQueryParameterType[] Include { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.BetaFeedbackCrashSubmissions.Item.GetIncludeQueryParameterType[] Include { get; set; }
         }
     }
 }

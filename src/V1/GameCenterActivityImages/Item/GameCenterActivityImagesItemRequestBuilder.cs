@@ -188,7 +188,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivityImages.Item {
             /// the query segment in the URL template exactly for the value to be expanded.
             /// </summary>
             [QueryParameter("fields%5BgameCenterActivityImages%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsGameCenterActivityImagesQueryParameterType[]? FieldsgameCenterActivityImages { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.GameCenterActivityImages.Item.GetFieldsGameCenterActivityImagesQueryParameterType[]? FieldsgameCenterActivityImages { get; set; }
         }
     }
 }

@@ -113,19 +113,19 @@ namespace Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item
         {
             /// <summary>The fields to return for included related types.</summary>
             [QueryParameter("fields%5BsubscriptionAvailabilities%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsSubscriptionAvailabilitiesQueryParameterType[]? FieldssubscriptionAvailabilities { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.GetFieldsSubscriptionAvailabilitiesQueryParameterType[]? FieldssubscriptionAvailabilities { get; set; }
             /// <summary>The fields to return for included related types.</summary>
             [QueryParameter("fields%5Bterritories%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsTerritoriesQueryParameterType[]? Fieldsterritories { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.GetFieldsTerritoriesQueryParameterType[]? Fieldsterritories { get; set; }
 #if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
 #nullable enable
             /// <summary>relationship data to include in the response</summary>
             [QueryParameter("include")]
-            public global::Apple.AppStoreConnect.Client.Models.GetIncludeQueryParameterType[]? Include { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.GetIncludeQueryParameterType[]? Include { get; set; }
 #nullable restore
 #else
             [QueryParameter("include")]
-            public global::Apple.AppStoreConnect.Client.Models.GetIncludeQueryParameterType[] Include { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.GetIncludeQueryParameterType[] Include { get; set; }
 #endif
             /// <summary>maximum number of related resources to return</summary>
             [QueryParameter("limit%5BavailableTerritories%5D")]

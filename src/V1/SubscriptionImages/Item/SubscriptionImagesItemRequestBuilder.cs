@@ -164,36 +164,4 @@ namespace Apple.AppStoreConnect.Client.V1.SubscriptionImages.Item {
         }
     }
 }
-namespace Apple.AppStoreConnect.Client.V1.SubscriptionImages.Item {
-    /// <summary>
-    /// Fields to return for included related types.
-    /// </summary>
-    public enum GetFieldsSubscriptionImagesQueryParameterType {
-        [EnumMember(Value = "uploadOperations")]
-        UploadOperations,
-        [EnumMember(Value = "fileSize")]
-        FileSize,
-        [EnumMember(Value = "fileName")]
-        FileName,
-        [EnumMember(Value = "sourceFileChecksum")]
-        SourceFileChecksum,
-        [EnumMember(Value = "imageAsset")]
-        ImageAsset,
-        [EnumMember(Value = "state")]
-        State,
-        [EnumMember(Value = "uploaded")]
-        Uploaded,
-        [EnumMember(Value = "assetToken")]
-        AssetToken,
-        [EnumMember(Value = "subscription")]
-        Subscription,
-    }
-    /// <summary>
-    /// Relationship data to include in the response.
-    /// </summary>
-    public enum GetIncludeQueryParameterType {
-        [EnumMember(Value = "subscription")]
-        Subscription,
-    }
-}
 #pragma warning restore CS0618

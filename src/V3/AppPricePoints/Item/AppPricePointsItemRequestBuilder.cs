@@ -104,14 +104,14 @@ namespace Apple.AppStoreConnect.Client.V3.AppPricePoints.Item
             /// </summary>
             #nullable enable
             [QueryParameter("fields%5BappPricePoints%5D")]
-            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.AppPricePointsItemRequestBuilder.GetFieldsAppPricePointsQueryParameterType[]? FieldsappPricePoints { get; set; }
+            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.GetFieldsAppPricePointsQueryParameterType[]? FieldsappPricePoints { get; set; }
 #nullable restore
             /// <summary>
             /// relationship data to include in the response.
             /// </summary>
             #nullable enable
             [QueryParameter("include")]
-            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.AppPricePointsItemRequestBuilder.GetIncludeQueryParameterType[]? Include { get; set; }
+            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.GetIncludeQueryParameterType[]? Include { get; set; }
 #nullable restore
         }
     }

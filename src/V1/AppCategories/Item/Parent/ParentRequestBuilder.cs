@@ -83,7 +83,7 @@ namespace Apple.AppStoreConnect.Client.V1.AppCategories.Item.Parent {
         public class ParentRequestBuilderGetQueryParameters {
             /// <summary>Fields to return for included related types.</summary>
             [QueryParameter("fields%5BappCategories%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsAppCategoriesQueryParameterType?[]? FieldsappCategories { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCategories.Item.Parent.GetFieldsAppCategoriesQueryParameterType?[]? FieldsappCategories { get; set; }
         }
     }
 }

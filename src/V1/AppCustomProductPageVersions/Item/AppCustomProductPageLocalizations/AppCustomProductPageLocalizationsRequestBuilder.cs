@@ -92,9 +92,9 @@ namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppC
             /// URL.
             /// </summary>
             [QueryParameter("fields%5BappCustomProductPageLocalizations%5D")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.AppCustomProductPageLocalizationsRequestBuilder.GetFieldsAppCustomProductPageLocalizationsQueryParameterType[]? FieldsappCustomProductPageLocalizations { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.GetFieldsAppCustomProductPageLocalizationsQueryParameterType[]? FieldsappCustomProductPageLocalizations { get; set; }
             [QueryParameter("fields%5BappCustomProductPageVersions%5D")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.AppCustomProductPageLocalizationsRequestBuilder.GetFieldsAppCustomProductPageVersionsQueryParameterType[]? FieldsappCustomProductPageVersions { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.GetFieldsAppCustomProductPageVersionsQueryParameterType[]? FieldsappCustomProductPageVersions { get; set; }
             /// <summary>
             /// Given as plain strings rather than an enum type, so any value is sent unchecked on
             /// the client side.
@@ -106,13 +106,13 @@ namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppC
             /// included.
             /// </summary>
             [QueryParameter("fields%5BappPreviewSets%5D")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.AppCustomProductPageLocalizationsRequestBuilder.GetFieldsAppPreviewSetsQueryParameterType[]? FieldsappPreviewSets { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.GetFieldsAppPreviewSetsQueryParameterType[]? FieldsappPreviewSets { get; set; }
             /// <summary>
             /// Restricts screenshot set fields in included data, and only when screenshot sets are
             /// included.
             /// </summary>
             [QueryParameter("fields%5BappScreenshotSets%5D")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.AppCustomProductPageLocalizationsRequestBuilder.GetFieldsAppScreenshotSetsQueryParameterType[]? FieldsappScreenshotSets { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.GetFieldsAppScreenshotSetsQueryParameterType[]? FieldsappScreenshotSets { get; set; }
             /// <summary>
             /// Several locales can be passed and are sent as one comma-separated value; null
             /// applies no locale filter.
@@ -121,7 +121,7 @@ namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppC
             public string[]? Filterlocale { get; set; }
             /// <summary>Relationship data to include in the response.</summary>
             [QueryParameter("include")]
-            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.AppCustomProductPageLocalizationsRequestBuilder.GetIncludeQueryParameterType[]? Include { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations.GetIncludeQueryParameterType[]? Include { get; set; }
             /// <summary>
             /// Page size of the top-level localization list, separate from the per-relationship
             /// limits below.

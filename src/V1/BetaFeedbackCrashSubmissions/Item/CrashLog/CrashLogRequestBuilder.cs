@@ -87,7 +87,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaFeedbackCrashSubmissions.Item.Cras
         public class CrashLogRequestBuilderGetQueryParameters {
             /// <summary>the fields to return for included related types.</summary>
             [QueryParameter("fields%5BbetaCrashLogs%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsBetaCrashLogsQueryParameterType[] FieldsbetaCrashLogs { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.BetaFeedbackCrashSubmissions.Item.CrashLog.GetFieldsBetaCrashLogsQueryParameterType[] FieldsbetaCrashLogs { get; set; }
         }
     }
 }

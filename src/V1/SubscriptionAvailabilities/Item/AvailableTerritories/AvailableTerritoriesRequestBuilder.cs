@@ -97,7 +97,7 @@ namespace Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.Availa
         {
             /// <summary>The fields to return for included related types.</summary>
             [QueryParameter("fields%5Bterritories%5D")]
-            public global::Apple.AppStoreConnect.Client.Models.GetFieldsTerritoriesQueryParameterType[]? Fieldsterritories { get; set; }
+            public global::Apple.AppStoreConnect.Client.V1.SubscriptionAvailabilities.Item.AvailableTerritories.GetFieldsTerritoriesQueryParameterType[]? Fieldsterritories { get; set; }
             /// <summary>maximum number of related resources to return</summary>
             [QueryParameter("limit")]
             public int? Limit { get; set; }

@@ -86,21 +86,21 @@ namespace Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations
             /// </summary>
             #nullable enable
             [QueryParameter("fields%5BappPricePoints%5D")]
-            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.EqualizationsRequestBuilder.GetFieldsAppPricePointsQueryParameterType[]? FieldsappPricePoints { get; set; }
+            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.GetFieldsAppPricePointsQueryParameterType[]? FieldsappPricePoints { get; set; }
 #nullable restore
             /// <summary>
             /// the fields to return for included related types.
             /// </summary>
             #nullable enable
             [QueryParameter("fields%5Bapps%5D")]
-            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.EqualizationsRequestBuilder.GetFieldsAppsQueryParameterType[]? Fieldsapps { get; set; }
+            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.GetFieldsAppsQueryParameterType[]? Fieldsapps { get; set; }
 #nullable restore
             /// <summary>
             /// the fields to return for included related types.
             /// </summary>
             #nullable enable
             [QueryParameter("fields%5Bterritories%5D")]
-            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.EqualizationsRequestBuilder.GetFieldsTerritoriesQueryParameterType[]? Fieldsterritories { get; set; }
+            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.GetFieldsTerritoriesQueryParameterType[]? Fieldsterritories { get; set; }
 #nullable restore
             /// <summary>
             /// filter by attribute value.
@@ -114,7 +114,7 @@ namespace Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations
             /// </summary>
             #nullable enable
             [QueryParameter("include")]
-            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.EqualizationsRequestBuilder.GetIncludeQueryParameterType[]? Include { get; set; }
+            public global::Apple.AppStoreConnect.Client.V3.AppPricePoints.Item.Equalizations.GetIncludeQueryParameterType[]? Include { get; set; }
 #nullable restore
             /// <summary>
             /// maximum resources per page.

@@ -14,6 +14,8 @@ namespace Apple.AppStoreConnect.Client.Models {
         /// <summary>The relationships that you can set on a new introductory offer.</summary>
         public SubscriptionIntroductoryOfferCreateRequest_data_relationships? Relationships { get; set; }
 #nullable restore
+        /// <summary>The type property</summary>
+        public global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_type? Type { get; set; }
         /// <summary>
         /// Instantiates a new <see cref="SubscriptionIntroductoryOfferCreateRequest_data"/> and sets the default values.
         /// </summary>
@@ -36,11 +38,12 @@ namespace Apple.AppStoreConnect.Client.Models {
         /// </summary>
         /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
         public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers() {
-            // This body has no "id" or "type" mapping, so such members from a payload end up in
+            // This body has no "id" mapping, so such a member from a payload ends up in
             // AdditionalData.
             return new Dictionary<string, Action<IParseNode>> {
                 {"attributes", n => { Attributes = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_attributes>(global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_attributes.CreateFromDiscriminatorValue); } },
                 {"relationships", n => { Relationships = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_relationships>(global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_relationships.CreateFromDiscriminatorValue); } },
+                {"type", n => { Type = n.GetEnumValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_type>(); } },
             };
         }
         /// <summary>
@@ -52,6 +55,7 @@ namespace Apple.AppStoreConnect.Client.Models {
             // Null attributes or relationships are handed to the writer unchanged.
             writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_attributes>("attributes", Attributes);
             writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_relationships>("relationships", Relationships);
+            writer.WriteEnumValue<global::Apple.AppStoreConnect.Client.Models.SubscriptionIntroductoryOfferCreateRequest_data_type>("type", Type);
             writer.WriteAdditionalData(AdditionalData);
         }
     }

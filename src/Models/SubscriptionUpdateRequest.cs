@@ -78,9 +78,9 @@ namespace Apple.AppStoreConnect.Client.Models {
                 switch(this) {
                     // Passing a null key writes the chosen object's fields straight into the entry
                     // with no wrapping property name.
-                    case _ when SubscriptionIntroductoryOfferInlineCreate != null: writer.WriteObjectValue<SubscriptionIntroductoryOfferInlineCreate>(null, SubscriptionIntroductoryOfferInlineCreate); break;
-                    case _ when SubscriptionPriceInlineCreate != null: writer.WriteObjectValue<SubscriptionPriceInlineCreate>(null, SubscriptionPriceInlineCreate); break;
-                    case _ when SubscriptionPromotionalOfferInlineCreate != null: writer.WriteObjectValue<SubscriptionPromotionalOfferInlineCreate>(null, SubscriptionPromotionalOfferInlineCreate); break;
+                    case var _ when SubscriptionIntroductoryOfferInlineCreate != null: writer.WriteObjectValue<SubscriptionIntroductoryOfferInlineCreate>(null, SubscriptionIntroductoryOfferInlineCreate); break;
+                    case var _ when SubscriptionPriceInlineCreate != null: writer.WriteObjectValue<SubscriptionPriceInlineCreate>(null, SubscriptionPriceInlineCreate); break;
+                    case var _ when SubscriptionPromotionalOfferInlineCreate != null: writer.WriteObjectValue<SubscriptionPromotionalOfferInlineCreate>(null, SubscriptionPromotionalOfferInlineCreate); break;
                 }
             }
         }

@@ -51,9 +51,8 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item {
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
         public async Task DeleteAsync(Action<RequestConfiguration<DefaultQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {
-            // The request is built first, and the using disposes it once the send completes,
-            // including when the send throws or is cancelled.
-            using var requestInfo = ToDeleteRequestInformation(requestConfiguration);
+            // The request is built first, then sent.
+            var requestInfo = ToDeleteRequestInformation(requestConfiguration);
             // Maps status codes to the model thrown as an exception. Any code not listed here gets
             // the request adapter's default error handling, not ErrorResponse.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
@@ -82,7 +81,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item {
         {
             // Query options chosen in requestConfiguration are fixed into the URL at this point.
             // Changing the configuration object after this call does not affect the request.
-            using var requestInfo = ToGetRequestInformation(requestConfiguration);
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
             // Same code set as DeleteAsync. PatchAsync alone also maps 409 and 422.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
                 {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
@@ -117,7 +116,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item {
             _ = body ?? throw new ArgumentNullException(nameof(body));
             // Serializes the body into the request's content, so the body must be complete before
             // this call.
-            using var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
+            var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
             // 409 and 422 are mapped only for PATCH, the one operation here that sends a body the
             // service can reject as conflicting or invalid.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {

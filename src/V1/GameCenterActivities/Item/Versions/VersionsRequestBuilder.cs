@@ -44,8 +44,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item.Versions {
         public async Task<global::Apple.AppStoreConnect.Client.Models.GameCenterActivityVersionsResponse?> GetAsync(Action<RequestConfiguration<VersionsRequestBuilderGetQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {
             // Query options such as Limit and the per-relation limits are fixed into the URL here.
-            // The using disposes the request after the send.
-            using var requestInfo = ToGetRequestInformation(requestConfiguration);
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
             // No 409 or 422 entries, since this read sends no body. Unlisted codes fall back to
             // the adapter's default error handling.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {

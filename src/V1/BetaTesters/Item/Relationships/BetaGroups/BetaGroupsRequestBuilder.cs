@@ -48,9 +48,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaTesters.Item.Relationships.BetaGro
             // The body is checked before the request is built, so a null body throws
             // ArgumentNullException without any network call.
             _ = body ?? throw new ArgumentNullException(nameof(body));
-            // The request information is disposed when the method exits, after sending has
-            // completed.
-            using var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
+            var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
             // Responses with these statuses are parsed as ErrorResponse and thrown as
             // ApiException; any other failing status is thrown without the parsed details.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>?>
@@ -81,7 +79,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaTesters.Item.Relationships.BetaGro
         {
             // No body is needed for a read; the optional configuration only supplies headers,
             // options and Limit.
-            using var requestInfo = ToGetRequestInformation(requestConfiguration);
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
             // 400 appears only for the read, covering a rejected query such as a bad limit; 409
             // and 422 apply only to the write operations.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>?>
@@ -112,7 +110,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaTesters.Item.Relationships.BetaGro
         {
             // Same early null guard as DeleteAsync, so no request is built for a missing body.
             _ = body ?? throw new ArgumentNullException(nameof(body));
-            using var requestInfo = ToPostRequestInformation(body, requestConfiguration);
+            var requestInfo = ToPostRequestInformation(body, requestConfiguration);
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>?>
             {
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -48,10 +48,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaTesters.Item.Relationships.Builds 
             // The body is checked here as well as in ToDeleteRequestInformation, so a null body
             // fails before any request or error map is built and no HTTP call is attempted.
             _ = body ?? throw new ArgumentNullException(nameof(body));
-            // The request information is disposed when this method returns, after
-            // SendNoContentAsync has finished with it; it must not be handed out and reused after
-            // that.
-            using var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
+            var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
             // Status codes listed here have their response body parsed as ErrorResponse and thrown
             // as an ApiException. A status not in this map still fails, but without the parsed
             // error details, so add new codes here rather than catching them elsewhere.
@@ -83,7 +80,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaTesters.Item.Relationships.Builds 
         {
             // GET carries no body, so there is no null check; the only input is the optional
             // configuration, which may set Limit.
-            using var requestInfo = ToGetRequestInformation(requestConfiguration);
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
             // This map includes 400 but not 409 or 422, unlike the DELETE and POST maps, because
             // only a bad query such as an invalid limit is expected to be rejected on a read.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>?>
@@ -116,7 +113,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaTesters.Item.Relationships.Builds 
             // Same early null check as DeleteAsync, so a missing body throws ArgumentNullException
             // before any request is built.
             _ = body ?? throw new ArgumentNullException(nameof(body));
-            using var requestInfo = ToPostRequestInformation(body, requestConfiguration);
+            var requestInfo = ToPostRequestInformation(body, requestConfiguration);
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>?>
             {
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

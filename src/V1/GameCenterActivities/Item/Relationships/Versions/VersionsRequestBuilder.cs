@@ -43,9 +43,8 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item.Relationship
         /// <param name="cancellationToken">Cancellation token to use when cancelling requests</param>
         public async Task<global::Apple.AppStoreConnect.Client.Models.GameCenterActivityVersionsLinkagesResponse?> GetAsync(Action<RequestConfiguration<VersionsRequestBuilderGetQueryParameters>>? requestConfiguration = default, CancellationToken cancellationToken = default)
         {
-            // Limit is the only query option here and is applied to the URL at this point. The
-            // request is disposed after the send.
-            using var requestInfo = ToGetRequestInformation(requestConfiguration);
+            // Limit is the only query option here and is applied to the URL at this point.
+            var requestInfo = ToGetRequestInformation(requestConfiguration);
             // Same code set as the version list read. Unlisted codes use the adapter's default
             // handling.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {

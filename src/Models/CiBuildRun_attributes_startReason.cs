@@ -64,6 +64,34 @@ namespace Apple.AppStoreConnect.Client.Models {
         #pragma warning disable CS1591
         BRANCH_CHANGE,
         #pragma warning restore CS1591
+        /// <summary>
+        /// A run started because a git ref changed.
+        /// </summary>
+        [EnumMember(Value = "GIT_REF_CHANGE")]
+        #pragma warning disable CS1591
+        GIT_REF_CHANGE,
+        #pragma warning restore CS1591
+        /// <summary>
+        /// A run started because a pull request was opened.
+        /// </summary>
+        [EnumMember(Value = "PULL_REQUEST_OPEN")]
+        #pragma warning disable CS1591
+        PULL_REQUEST_OPEN,
+        #pragma warning restore CS1591
+        /// <summary>
+        /// A run started because a pull request was updated.
+        /// </summary>
+        [EnumMember(Value = "PULL_REQUEST_UPDATE")]
+        #pragma warning disable CS1591
+        PULL_REQUEST_UPDATE,
+        #pragma warning restore CS1591
+        /// <summary>
+        /// A run started by a schedule.
+        /// </summary>
+        [EnumMember(Value = "SCHEDULE")]
+        #pragma warning disable CS1591
+        SCHEDULE,
+        #pragma warning restore CS1591
     }
 }
 #pragma warning restore CS0618

@@ -24,7 +24,13 @@ namespace Apple.AppStoreConnect.Client.Models {
         /// <summary>
         /// The related self link.
         /// </summary>
-        public RelationshipLinks? Links { get; set; }
+#if NETSTANDARD2_1_OR_GREATER || NETCOREAPP3_1_OR_GREATER
+#nullable enable
+        public global::Apple.AppStoreConnect.Client.Models.RelationshipLinks? Links { get; set; }
+#nullable restore
+#else
+        public global::Apple.AppStoreConnect.Client.Models.RelationshipLinks Links { get; set; }
+#endif
         /// <summary>
         /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.Subscription_relationships_subscriptionAvailability"/> and sets the default values.
         /// </summary>

@@ -57,6 +57,20 @@ public class AppsTests(StandInFixture standIn)
         Assert.Equal(404, error.ResponseStatusCode);
     }
 
+    [Fact]
+    public async Task BuildLinkageWithoutIdIsRejectedAsErrorResponse()
+    {
+        var version = await CreateVersionAsync("4.8", Platform.IOS);
+
+        var error = await Assert.ThrowsAsync<ErrorResponse>(() => standIn.Client.V1.AppStoreVersions[version.Id].Relationships.Build.PatchAsync(new AppStoreVersionBuildLinkageRequest
+        {
+            Data = new AppStoreVersionBuildLinkageRequest_data { Type = AppStoreVersionBuildLinkageRequest_data_type.Builds },
+        }));
+
+        Assert.Equal(400, error.ResponseStatusCode);
+        Assert.Equal("400", Assert.Single(error.Errors!).Status);
+    }
+
     private async Task<AppStoreVersion> CreateVersionAsync(string versionString, Platform platform) =>
         (await standIn.Client.V1.AppStoreVersions.PostAsync(new AppStoreVersionCreateRequest
         {

@@ -66,10 +66,10 @@ namespace Apple.AppStoreConnect.Client.V1.AppStoreVersions.Item.Relationships.Bu
             // A null body fails here before any request is built or sent.
             if(body == null) throw new ArgumentNullException(nameof(body));
 #pragma warning disable CS0618
-            // The PATCH map adds 409 and 422 for rejected attachments and omits 400, which is
-            // therefore left to the adapter's default handling.
+            // The PATCH map adds 409 and 422 for rejected attachments.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

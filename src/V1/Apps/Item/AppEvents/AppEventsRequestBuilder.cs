@@ -13,7 +13,7 @@ namespace Apple.AppStoreConnect.Client.V1.Apps.Item.AppEvents {
     /// Builds and executes requests for operation AppEvents_getCollection
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class AppEventsRequestBuilder : BaseRequestBuilder
+    public partial class AppEventsRequestBuilder : BaseRequestBuilder
     {
         /// <summary>
         /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V1.Apps.Item.AppEvents.AppEventsRequestBuilder"/> and sets the default values.

@@ -10,7 +10,7 @@ namespace Apple.AppStoreConnect.Client.V1.Apps.Item.AppPricePoints {
     /// Builds and executes requests for operations under \v1\apps\{id}\appPricePoints
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
-    public class AppPricePointsRequestBuilder : BaseRequestBuilder
+    public partial class AppPricePointsRequestBuilder : BaseRequestBuilder
     {
         /// <summary>
         /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.V1.Apps.Item.AppPricePoints.AppPricePointsRequestBuilder"/> and sets the default values.

@@ -74,10 +74,10 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardSets.Item.Relatio
 #pragma warning disable CS0618
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
 #pragma warning restore CS0618
-            // The PATCH mapping differs from the GET one: it omits 400 and adds 409 and 422, so a
-            // 400 here is not turned into an ErrorResponse by this mapping.
+            // The PATCH mapping differs from the GET one: it adds 409 and 422.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -74,10 +74,11 @@ namespace Apple.AppStoreConnect.Client.V1.AppClipDefaultExperiences.Item.Relatio
             // ArgumentNullException and nothing is sent.
             _ = body ?? throw new ArgumentNullException(nameof(body));
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // This map differs from the GET map: it has no 400, but it adds 409 and 422. A
+            // This map differs from the GET map: it adds 409 and 422. A
             // conflict or an invalid linkage in the replacement is therefore reported as an
             // ErrorResponse.
             var errorMapping = new Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

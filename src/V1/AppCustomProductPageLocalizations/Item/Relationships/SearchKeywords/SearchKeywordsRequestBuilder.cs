@@ -52,8 +52,9 @@ namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageLocalizations.Item
             // remove rather than identifying them in the URL.
             var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
             // Removing linkages can also fail with 409 or 422, which the read operation does not
-            // map. It does not map 400.
+            // map.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
@@ -118,6 +119,7 @@ namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageLocalizations.Item
             // This error map is identical to the one for DELETE, since adding and removing
             // linkages can fail in the same ways.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

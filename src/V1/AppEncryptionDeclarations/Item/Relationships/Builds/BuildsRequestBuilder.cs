@@ -40,6 +40,7 @@ namespace Apple.AppStoreConnect.Client.V1.AppEncryptionDeclarations.Item.Relatio
             // Only these statuses are parsed into ErrorResponse; any other failing status falls to
             // the adapter's default error handling instead of this model.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", ErrorResponse.CreateFromDiscriminatorValue},

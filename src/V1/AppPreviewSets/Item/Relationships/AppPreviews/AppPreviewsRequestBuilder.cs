@@ -67,10 +67,11 @@ namespace Apple.AppStoreConnect.Client.V1.AppPreviewSets.Item.Relationships.AppP
             // The PATCH replaces the whole linkage list; previews left out of the body are
             // unlinked from the set, so send every id to keep.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // Unlike the reads, 400 is not mapped here while 409 and 422 are, so a conflicting or
+            // Unlike the reads, 409 and 422 are mapped here, so a conflicting or
             // rejected linkage list surfaces as ErrorResponse.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

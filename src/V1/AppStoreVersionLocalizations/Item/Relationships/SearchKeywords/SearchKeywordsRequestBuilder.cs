@@ -46,9 +46,9 @@ namespace Apple.AppStoreConnect.Client.V1.AppStoreVersionLocalizations.Item.Rela
             if(body == null) throw new ArgumentNullException(nameof(body));
             var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
             // Only these status codes are turned into a parsed ErrorResponse; other failing codes
-            // are left to the adapter's default handling. DELETE lists 409 and 422 but not 400,
-            // unlike GET.
+            // are left to the adapter's default handling. DELETE lists 409 and 422, unlike GET.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", ErrorResponse.CreateFromDiscriminatorValue},
@@ -100,6 +100,7 @@ namespace Apple.AppStoreConnect.Client.V1.AppStoreVersionLocalizations.Item.Rela
             // The same codes as DELETE apply: 409 and 422 can come back when the links in the body
             // clash with existing ones or are rejected.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", ErrorResponse.CreateFromDiscriminatorValue},

@@ -45,9 +45,10 @@ namespace Apple.AppStoreConnect.Client.V1.Apps.Item.Relationships.BetaTesters {
             // The DELETE carries a JSON body naming the testers to remove, so the body must be
             // serialized into the request before sending.
             var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
-            // Unlike the GET endpoints, 400 is not mapped here, while 409 and 422 are. All mapped
+            // Unlike the GET endpoints, 409 and 422 are mapped here. All mapped
             // codes produce ErrorResponse.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -82,9 +82,10 @@ namespace Apple.AppStoreConnect.Client.V1.Apps.Item.Relationships.PromotedPurcha
             // The PATCH request is built through the same method callers can use directly, so both
             // paths serialize the body and set headers the same way.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // This map differs from the GET one: it has no 400 entry but adds 409 and 422, so a
+            // This map differs from the GET one: it adds 409 and 422, so a
             // rejected reordering is reported through ErrorResponse only for these codes.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

@@ -42,7 +42,7 @@ namespace Apple.AppStoreConnect.Client.V1.Builds.Item.Relationships.AppEncryptio
             // The GET shares its template with PATCH, so both act on the same linkage URL for the
             // build.
             var requestInfo = ToGetRequestInformation(requestConfiguration);
-            // Reads map 400 but not 409 or 422; the PATCH below maps the opposite set, reflecting
+            // Reads map 400 but not 409 or 422; the PATCH below adds those two, reflecting
             // read versus write failures.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
@@ -74,6 +74,7 @@ namespace Apple.AppStoreConnect.Client.V1.Builds.Item.Relationships.AppEncryptio
             // ErrorResponse exceptions rather than generic ones.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -48,10 +48,10 @@ namespace Apple.AppStoreConnect.Client.V1.Builds.Item.Relationships.BetaGroups
             // returns.
             var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
             // Only these status codes are deserialized into ErrorResponse; any other failing
-            // status is left to the request adapter's default error handling. A 400 is not listed
-            // for this call, unlike the reads in the sibling builders.
+            // status is left to the request adapter's default error handling.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
@@ -83,6 +83,7 @@ namespace Apple.AppStoreConnect.Client.V1.Builds.Item.Relationships.BetaGroups
             // adding it there makes the two operations report errors differently.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

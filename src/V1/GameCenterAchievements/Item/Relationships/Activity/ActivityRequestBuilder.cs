@@ -46,6 +46,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterAchievements.Item.Relationsh
             // Only these status codes are deserialized into ErrorResponse; any other failing
             // status is left to the request adapter's default handling.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", ErrorResponse.CreateFromDiscriminatorValue},

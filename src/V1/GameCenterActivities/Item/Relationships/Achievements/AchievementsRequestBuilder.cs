@@ -45,6 +45,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item.Relationship
             // Only these status codes are turned into a typed ErrorResponse; any other failing
             // status is left to the request adapter's default error handling.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
@@ -73,6 +74,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterActivities.Item.Relationship
             // This mapping matches the one used for DELETE on the same path, including 409 and 422
             // for conflicting or unprocessable linkage lists.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -38,9 +38,8 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterAppVersions.Item.Relationshi
             // even though many DELETE calls have none.
             _ = body ?? throw new ArgumentNullException(nameof(body));
             var requestInfo = ToDeleteRequestInformation(body, requestConfiguration);
-            // There is no 400 entry in this mapping, so a 400 reply is left to the adapter's
-            // default error handling instead of being read as ErrorResponse.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
@@ -86,9 +85,9 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterAppVersions.Item.Relationshi
             // method differs.
             _ = body ?? throw new ArgumentNullException(nameof(body));
             var requestInfo = ToPostRequestInformation(body, requestConfiguration);
-            // The add mapping matches the delete mapping code for code, including the absence of
-            // 400.
+            // The add mapping matches the delete mapping code for code.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -56,6 +56,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterChallenges.Item.Relationship
             // entry and are raised as HttpRequestException. Keys are exact status strings.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                { "400", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

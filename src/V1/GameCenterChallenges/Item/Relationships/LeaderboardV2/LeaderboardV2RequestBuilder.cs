@@ -57,6 +57,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterChallenges.Item.Relationship
             // matched as exact status strings, so adding a code means adding a line here.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                { "400", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

@@ -76,6 +76,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterDetails.Item.Relationships.G
             _ = body ?? throw new ArgumentNullException(nameof(body));
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", ErrorResponse.CreateFromDiscriminatorValue},

@@ -65,10 +65,10 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterDetails.Item.Relationships.G
             // repeated in ToPatchRequestInformation for callers who use that method directly.
             _ = body ?? throw new ArgumentNullException(nameof(body));
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // Replacing links can fail with 409 or 422, so those statuses map to ErrorResponse;
-            // 400 is not mapped here, unlike in the GET path.
+            // Replacing links can fail with 409 or 422, so those statuses map to ErrorResponse.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

@@ -78,6 +78,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item.Relationships.Ga
             // replies a relationship replace can return.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -76,10 +76,10 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item.Relationships.Ga
             // The same null check runs again inside ToPatchRequestInformation, so that method
             // stays safe when it is called on its own.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // Unlike GET, PATCH maps 409 and 422 but not 400. A 400 reply to a PATCH therefore is
-            // not parsed into ErrorResponse by this map.
+            // Unlike GET, PATCH maps 409 and 422.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>>
             {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -75,9 +75,10 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item.Relationships.Ga
             // PATCH takes DefaultQueryParameters, so the {?limit*} slot in the template stays
             // empty.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // This map lists 409 and 422 but not 400, unlike the GET map above; the two are kept
+            // This map lists 409 and 422, unlike the GET map above; the two are kept
             // apart on purpose of the service's status codes.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -75,9 +75,10 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item.Relationships.Ga
             // DefaultQueryParameters is used for PATCH, so the template's limit slot is never
             // filled on this call.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // Unlike the GET map, this one adds 409 and 422 and leaves out 400; keep the two maps
+            // Unlike the GET map, this one adds 409 and 422; keep the two maps
             // separate when editing.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

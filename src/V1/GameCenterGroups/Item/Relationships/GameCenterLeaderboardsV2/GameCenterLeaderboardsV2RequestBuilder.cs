@@ -77,9 +77,9 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item.Relationships.Ga
             // The PATCH carries a fixed DefaultQueryParameters set, so the limit parameter in the
             // shared URL template stays empty for this call.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // The PATCH map differs from the GET one: 400 is absent while 409 and 422 are present,
-            // so a 400 here is not raised as ErrorResponse by this map.
+            // The PATCH map differs from the GET one: 409 and 422 are present.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -48,6 +48,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardSets.Item.Relatio
             // Only these status codes are turned into ErrorResponse exceptions; any other failing
             // status is left to the request adapter's default handling.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
@@ -106,6 +107,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardSets.Item.Relatio
             // The 409 and 422 entries cover a linkage change that the server refuses in the
             // current state or rejects as invalid.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
@@ -135,6 +137,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardSets.Item.Relatio
             // them apart.
             var requestInfo = ToPostRequestInformation(body, requestConfiguration);
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -55,9 +55,9 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboards.Item.Relationsh
             // Shares the building logic with ToPatchRequestInformation so both paths produce the
             // same request.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // The map covers 401, 403, 404, 409, 422 and 429 only; 400 is not mapped to
-            // ErrorResponse for this call.
+            // The map covers 400, 401, 403, 404, 409, 422 and 429 only.
             var errorMapping = new Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

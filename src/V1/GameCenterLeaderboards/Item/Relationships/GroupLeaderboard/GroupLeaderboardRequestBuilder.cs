@@ -92,9 +92,9 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboards.Item.Relationsh
             // Building goes through ToPatchRequestInformation, which repeats the null check, so
             // both public entry points reject a null body on their own.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // The PATCH map differs from the GET map: it adds 409 and 422 and drops 400, so a 400
-            // on this call is not mapped to ErrorResponse here.
+            // The PATCH map differs from the GET map: it adds 409 and 422.
             var errorMapping = new Dictionary<string, global::Microsoft.Kiota.Abstractions.Serialization.ParsableFactory<global::Microsoft.Kiota.Abstractions.Serialization.IParsable>> {
+                { "400", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "401", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "403", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },
                 { "404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue },

@@ -47,10 +47,8 @@ namespace Apple.AppStoreConnect.Client.V2.GameCenterAchievements.Item.Relationsh
             // The body is serialized while the request is built, so changes made to the body
             // object after this line do not reach the server.
             var requestInfo = ToPatchRequestInformation(body, requestConfiguration);
-            // Unlike the other operations, this mapping has no entry for 400, so a 400 response is
-            // not turned into a typed ErrorResponse here and falls back to the adapter's default
-            // error handling.
             var errorMapping = new Dictionary<string, ParsableFactory<IParsable>> {
+                {"400", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"401", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"403", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"404", Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},

@@ -1,0 +1,13 @@
+namespace Apple.AppStoreConnect.Client.Models
+{
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    #pragma warning disable CS1591
+    public enum DiagnosticSignature_type
+    #pragma warning restore CS1591
+    {
+        [System.Runtime.Serialization.EnumMember(Value = "diagnosticSignatures")]
+        #pragma warning disable CS1591
+        DiagnosticSignatures,
+        #pragma warning restore CS1591
+    }
+}

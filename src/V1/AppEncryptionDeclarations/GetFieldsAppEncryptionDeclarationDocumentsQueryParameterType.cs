@@ -1,0 +1,27 @@
+namespace Apple.AppStoreConnect.Client.V1.AppEncryptionDeclarations {
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppEncryptionDeclarationDocumentsQueryParameterType {
+        /// <summary>
+        /// This enum has the same name and members as one in another namespace, but it is a
+        /// distinct type. Values from one cannot be passed where the other is expected without
+        /// conversion.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "fileSize")]
+        FileSize,
+        [global::System.Runtime.Serialization.EnumMember(Value = "fileName")]
+        FileName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "assetToken")]
+        AssetToken,
+        [global::System.Runtime.Serialization.EnumMember(Value = "downloadUrl")]
+        DownloadUrl,
+        [global::System.Runtime.Serialization.EnumMember(Value = "sourceFileChecksum")]
+        SourceFileChecksum,
+        [global::System.Runtime.Serialization.EnumMember(Value = "uploadOperations")]
+        UploadOperations,
+        [global::System.Runtime.Serialization.EnumMember(Value = "assetDeliveryState")]
+        AssetDeliveryState,
+    }
+}

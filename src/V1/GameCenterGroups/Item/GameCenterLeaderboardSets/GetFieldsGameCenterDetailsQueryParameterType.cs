@@ -1,0 +1,61 @@
+namespace Apple.AppStoreConnect.Client.V1.GameCenterGroups.Item.GameCenterLeaderboardSets {
+    #pragma warning disable CS1591
+    // Same name and wire values as the enums in the sibling namespaces, but a distinct type; code
+    // that moves between request builders has to convert by name, not by cast.
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+#pragma warning disable CS0618
+    public enum GetFieldsGameCenterDetailsQueryParameterType
+#pragma warning restore CS0618
+    {
+        /// <summary>
+        /// An empty selection adds no fields parameter, and the service then returns its default
+        /// field set rather than no fields.
+        /// </summary>
+        [System.Runtime.Serialization.EnumMember(Value = @"arcadeEnabled")]
+        ArcadeEnabled,
+        [System.Runtime.Serialization.EnumMember(Value = @"challengeEnabled")]
+        ChallengeEnabled,
+        [System.Runtime.Serialization.EnumMember(Value = @"app")]
+        App,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterAppVersions")]
+        GameCenterAppVersions,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterGroup")]
+        GameCenterGroup,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterLeaderboards")]
+        GameCenterLeaderboards,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterLeaderboardsV2")]
+        GameCenterLeaderboardsV2,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterLeaderboardSets")]
+        GameCenterLeaderboardSets,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterLeaderboardSetsV2")]
+        GameCenterLeaderboardSetsV2,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterAchievements")]
+        GameCenterAchievements,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterAchievementsV2")]
+        GameCenterAchievementsV2,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterActivities")]
+        GameCenterActivities,
+        [System.Runtime.Serialization.EnumMember(Value = @"gameCenterChallenges")]
+        GameCenterChallenges,
+        [System.Runtime.Serialization.EnumMember(Value = @"defaultLeaderboard")]
+        DefaultLeaderboard,
+        [System.Runtime.Serialization.EnumMember(Value = @"defaultLeaderboardV2")]
+        DefaultLeaderboardV2,
+        [System.Runtime.Serialization.EnumMember(Value = @"defaultGroupLeaderboard")]
+        DefaultGroupLeaderboard,
+        [System.Runtime.Serialization.EnumMember(Value = @"defaultGroupLeaderboardV2")]
+        DefaultGroupLeaderboardV2,
+        [System.Runtime.Serialization.EnumMember(Value = @"achievementReleases")]
+        AchievementReleases,
+        [System.Runtime.Serialization.EnumMember(Value = @"activityReleases")]
+        ActivityReleases,
+        [System.Runtime.Serialization.EnumMember(Value = @"challengeReleases")]
+        ChallengeReleases,
+        [System.Runtime.Serialization.EnumMember(Value = @"leaderboardReleases")]
+        LeaderboardReleases,
+        [System.Runtime.Serialization.EnumMember(Value = @"leaderboardSetReleases")]
+        LeaderboardSetReleases,
+        [System.Runtime.Serialization.EnumMember(Value = @"challengesMinimumPlatformVersions")]
+        ChallengesMinimumPlatformVersions,
+    }
+}

@@ -1,0 +1,23 @@
+using Microsoft.Kiota.Abstractions.Serialization;
+using Microsoft.Kiota.Abstractions;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.SubscriptionOfferCodes.Item.Prices {
+    /// <summary>
+    /// Field names for the price points reached through an included subscriptionPricePoint.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsSubscriptionPricePointsQueryParameterType
+    {
+        [EnumMember(Value = "customerPrice")]
+        CustomerPrice,
+        [EnumMember(Value = "proceeds")]
+        Proceeds,
+        [EnumMember(Value = "proceedsYear2")]
+        ProceedsYear2,
+        [EnumMember(Value = "territory")]
+        Territory,
+        [EnumMember(Value = "equalizations")]
+        Equalizations,
+    }
+}

@@ -1,0 +1,54 @@
+#nullable enable
+using System;
+using System.Collections.Generic;
+using Microsoft.Kiota.Abstractions.Extensions;
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AppEventLocalizationAppEventVideoClipsLinkagesResponse : Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, Microsoft.Kiota.Abstractions.Serialization.IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public System.Collections.Generic.IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The data property</summary>
+        public List<global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse_data>? Data { get; set; }
+        /// <summary>The links property</summary>
+        public PagedDocumentLinks? Links { get; set; }
+        /// <summary>The meta property</summary>
+        public PagingInformation? Meta { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse"/> and sets the default values.
+        /// </summary>
+        public AppEventLocalizationAppEventVideoClipsLinkagesResponse() {
+            AdditionalData = new System.Collections.Generic.Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse CreateFromDiscriminatorValue(Microsoft.Kiota.Abstractions.Serialization.IParseNode parseNode) {
+            if(parseNode == null) throw new System.ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual System.Collections.Generic.IDictionary<string, Action<Microsoft.Kiota.Abstractions.Serialization.IParseNode>> GetFieldDeserializers() {
+            return new System.Collections.Generic.Dictionary<string, Action<Microsoft.Kiota.Abstractions.Serialization.IParseNode>> {
+                {"data", (n) => { Data = n.GetCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse_data>(global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse_data.CreateFromDiscriminatorValue)?.AsList(); } },
+                {"links", (n) => { Links = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>(global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks.CreateFromDiscriminatorValue); } },
+                {"meta", (n) => { Meta = n.GetObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>(global::Apple.AppStoreConnect.Client.Models.PagingInformation.CreateFromDiscriminatorValue); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(Microsoft.Kiota.Abstractions.Serialization.ISerializationWriter writer) {
+            if(writer == null) throw new System.ArgumentNullException(nameof(writer));
+            writer.WriteCollectionOfObjectValues<global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationAppEventVideoClipsLinkagesResponse_data>("data", Data);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagedDocumentLinks>("links", Links);
+            writer.WriteObjectValue<global::Apple.AppStoreConnect.Client.Models.PagingInformation>("meta", Meta);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

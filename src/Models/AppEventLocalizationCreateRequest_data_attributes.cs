@@ -1,0 +1,58 @@
+#nullable enable
+using System;
+using System.Collections.Generic;
+using Microsoft.Kiota.Abstractions.Extensions;
+namespace Apple.AppStoreConnect.Client.Models {
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class AppEventLocalizationCreateRequest_data_attributes : Microsoft.Kiota.Abstractions.Serialization.IAdditionalDataHolder, Microsoft.Kiota.Abstractions.Serialization.IParsable {
+        /// <summary>Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.</summary>
+        public System.Collections.Generic.IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>The locale property</summary>
+        public string? Locale { get; set; }
+        /// <summary>The longDescription property</summary>
+        public string? LongDescription { get; set; }
+        /// <summary>The name property</summary>
+        public string? Name { get; set; }
+        /// <summary>The shortDescription property</summary>
+        public string? ShortDescription { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationCreateRequest_data_attributes"/> and sets the default values.
+        /// </summary>
+        public AppEventLocalizationCreateRequest_data_attributes() {
+            AdditionalData = new System.Collections.Generic.Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <returns>A <see cref="global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationCreateRequest_data_attributes"/></returns>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        public static global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationCreateRequest_data_attributes CreateFromDiscriminatorValue(Microsoft.Kiota.Abstractions.Serialization.IParseNode parseNode) {
+            if(parseNode == null) throw new System.ArgumentNullException(nameof(parseNode));
+            return new global::Apple.AppStoreConnect.Client.Models.AppEventLocalizationCreateRequest_data_attributes();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary&lt;string, Action&lt;IParseNode&gt;&gt;</returns>
+        public virtual System.Collections.Generic.IDictionary<string, Action<Microsoft.Kiota.Abstractions.Serialization.IParseNode>> GetFieldDeserializers() {
+            return new System.Collections.Generic.Dictionary<string, Action<Microsoft.Kiota.Abstractions.Serialization.IParseNode>> {
+                {"locale", (n) => { Locale = n.GetStringValue(); } },
+                {"longDescription", (n) => { LongDescription = n.GetStringValue(); } },
+                {"name", (n) => { Name = n.GetStringValue(); } },
+                {"shortDescription", (n) => { ShortDescription = n.GetStringValue(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(Microsoft.Kiota.Abstractions.Serialization.ISerializationWriter writer) {
+            if(writer == null) throw new System.ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("locale", Locale);
+            writer.WriteStringValue("longDescription", LongDescription);
+            writer.WriteStringValue("name", Name);
+            writer.WriteStringValue("shortDescription", ShortDescription);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace Apple.AppStoreConnect.Client.Models
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using Microsoft.Kiota.Abstractions.Extensions;
+    using Microsoft.Kiota.Abstractions.Serialization;
+    /// <summary>
+    /// A class containing linkage data.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public class GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data : IAdditionalDataHolder, IParsable
+    {
+        /// <summary>
+        /// Stores additional data not described in the OpenAPI description found when deserializing. Can be used for serialization as well.
+        /// </summary>
+        public IDictionary<string, object> AdditionalData { get; set; }
+        /// <summary>
+        /// The id property
+        /// </summary>
+        public string Id { get; set; }
+        /// <summary>
+        /// The type property
+        /// </summary>
+        public GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data_type? Type { get; set; }
+        /// <summary>
+        /// Instantiates a new <see cref="GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data"/> and sets the default values.
+        /// </summary>
+        public GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data()
+        {
+            // The empty dictionary lets the parser keep entry fields this class does not describe.
+            AdditionalData = new Dictionary<string, object>();
+        }
+        /// <summary>
+        /// Creates a new instance of the appropriate class based on discriminator value
+        /// </summary>
+        /// <param name="parseNode">The parse node to use to read the discriminator value and create the object</param>
+        /// <returns>A <see cref="GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data"/></returns>
+        public static GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data CreateFromDiscriminatorValue(IParseNode parseNode)
+
+        {
+            // This factory builds every element of the page's "data" array and ignores any
+            // discriminator.
+            if (parseNode == null) throw new ArgumentNullException(nameof(parseNode));
+            return new GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data();
+        }
+        /// <summary>
+        /// The deserialization information for the current model
+        /// </summary>
+        /// <returns>A IDictionary<string, Action<IParseNode>></returns>
+        public virtual IDictionary<string, Action<IParseNode>> GetFieldDeserializers()
+        {
+            // An enum text that is not recognized results in a null Type, not an error.
+            return new Dictionary<string, Action<IParseNode>>
+            {
+                {"id", n => { Id = n.GetStringValue(); } },
+                {"type", n => { Type = n.GetEnumValue<GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data_type>(); } },
+            };
+        }
+        /// <summary>
+        /// Serializes information the current object
+        /// </summary>
+        /// <param name="writer">Serialization writer to use to serialize this model</param>
+        public virtual void Serialize(ISerializationWriter writer)
+        {
+            // The writer is checked before the id is written.
+            if (writer == null) throw new ArgumentNullException(nameof(writer));
+            writer.WriteStringValue("id", Id);
+            writer.WriteEnumValue<GameCenterGroupGameCenterLeaderboardSetsV2LinkagesResponse_data_type>("type", Type);
+            writer.WriteAdditionalData(AdditionalData);
+        }
+    }
+}
+#pragma warning restore CS0618

@@ -1,0 +1,21 @@
+#pragma warning disable CS0618
+using Apple.AppStoreConnect.Client.Models;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.AppStoreVersions.Item.AppClipDefaultExperience {
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppClipDefaultExperiencesQueryParameterType
+    {
+        [EnumMember(Value = "action")]
+        Action,
+        [EnumMember(Value = "appClip")]
+        AppClip,
+        [EnumMember(Value = "releaseWithAppStoreVersion")]
+        ReleaseWithAppStoreVersion,
+        [EnumMember(Value = "appClipDefaultExperienceLocalizations")]
+        AppClipDefaultExperienceLocalizations,
+        [EnumMember(Value = "appClipAppStoreReviewDetail")]
+        AppClipAppStoreReviewDetail,
+    }
+}

@@ -1,0 +1,32 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Apps.Item.BackgroundAssets {
+#pragma warning disable CS1591
+    [GeneratedCode("Kiota", "1.0.0")]
+#pragma warning restore CS1591
+    public enum GetFieldsBackgroundAssetsQueryParameterType
+    {
+        [EnumMember(Value = "archived")]
+        Archived,
+        [EnumMember(Value = "assetPackIdentifier")]
+        AssetPackIdentifier,
+        [EnumMember(Value = "createdDate")]
+        CreatedDate,
+        [EnumMember(Value = "usedBytes")]
+        UsedBytes,
+        [EnumMember(Value = "app")]
+        App,
+        [EnumMember(Value = "versions")]
+        Versions,
+        [EnumMember(Value = "appStoreVersion")]
+        AppStoreVersion,
+        [EnumMember(Value = "internalBetaVersion")]
+        InternalBetaVersion,
+        [EnumMember(Value = "externalBetaVersion")]
+        ExternalBetaVersion,
+    }
+}

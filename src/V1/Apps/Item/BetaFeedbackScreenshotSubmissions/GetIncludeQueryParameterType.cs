@@ -1,0 +1,18 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Apps.Item.BetaFeedbackScreenshotSubmissions {
+#pragma warning disable CS1591
+    [GeneratedCode("Kiota", "1.0.0")]
+#pragma warning restore CS1591
+    public enum GetIncludeQueryParameterType
+    {
+        [EnumMember(Value = "build")]
+        Build,
+        [EnumMember(Value = "tester")]
+        Tester,
+    }
+}

@@ -1,0 +1,29 @@
+using global::System.CodeDom.Compiler;
+using global::System.Runtime.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.Builds.Item {
+    /// <summary>
+    /// Field names for individual testers assigned to the build.
+    /// </summary>
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsBetaTestersQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "firstName")]
+        FirstName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "lastName")]
+        LastName,
+        [global::System.Runtime.Serialization.EnumMember(Value = "email")]
+        Email,
+        [global::System.Runtime.Serialization.EnumMember(Value = "inviteType")]
+        InviteType,
+        [global::System.Runtime.Serialization.EnumMember(Value = "state")]
+        State,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appDevices")]
+        AppDevices,
+        [global::System.Runtime.Serialization.EnumMember(Value = "apps")]
+        Apps,
+        [global::System.Runtime.Serialization.EnumMember(Value = "betaGroups")]
+        BetaGroups,
+        [global::System.Runtime.Serialization.EnumMember(Value = "builds")]
+        Builds,
+    }
+}

@@ -1,0 +1,28 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Serialization.Json;
+using System.Text.Json;
+namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageLocalizations.Item.AppPreviewSets {
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+#pragma warning disable CS1591
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Kiota", "1.0.0")]
+    public enum GetFieldsAppCustomProductPageLocalizationsQueryParameterType {
+        /// <summary>
+        /// This declaration is repeated in several namespaces with the same strings, and each copy
+        /// is its own type. Editing one copy leaves the others unchanged.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "locale")]
+        Locale,
+        [global::System.Runtime.Serialization.EnumMember(Value = "promotionalText")]
+        PromotionalText,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appCustomProductPageVersion")]
+        AppCustomProductPageVersion,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appScreenshotSets")]
+        AppScreenshotSets,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appPreviewSets")]
+        AppPreviewSets,
+        [global::System.Runtime.Serialization.EnumMember(Value = "searchKeywords")]
+        SearchKeywords,
+    }
+}

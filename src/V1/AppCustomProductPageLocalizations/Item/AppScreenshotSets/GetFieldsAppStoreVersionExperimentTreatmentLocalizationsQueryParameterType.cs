@@ -1,0 +1,26 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Serialization.Json;
+using System.Text.Json;
+namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageLocalizations.Item.AppScreenshotSets {
+#pragma warning restore CS1591
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+#pragma warning disable CS1591
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppStoreVersionExperimentTreatmentLocalizationsQueryParameterType {
+        [global::System.Runtime.Serialization.EnumMember(Value = "locale")]
+        Locale,
+        /// <summary>
+        /// The four entries of this enum are a subset of what the other localization kinds offer.
+        /// They include no promotionalText and no searchKeywords, so values cannot be mapped
+        /// one-to-one from the other localization field enums.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersionExperimentTreatment")]
+        AppStoreVersionExperimentTreatment,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appScreenshotSets")]
+        AppScreenshotSets,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appPreviewSets")]
+        AppPreviewSets,
+    }
+}

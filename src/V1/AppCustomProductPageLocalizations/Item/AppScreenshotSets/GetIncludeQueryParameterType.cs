@@ -1,0 +1,27 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Serialization.Json;
+using System.Text.Json;
+namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageLocalizations.Item.AppScreenshotSets {
+#pragma warning restore CS1591
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+#pragma warning disable CS1591
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType {
+        /// <summary>
+        /// Each entry in this include list names one of the owners a screenshot set may belong to,
+        /// plus its screenshots. The strings must match the relationship entries in the fields enum
+        /// above.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersionLocalization")]
+        AppStoreVersionLocalization,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appCustomProductPageLocalization")]
+        AppCustomProductPageLocalization,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersionExperimentTreatmentLocalization")]
+        AppStoreVersionExperimentTreatmentLocalization,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appScreenshots")]
+        AppScreenshots,
+    }
+#pragma warning restore CS1591
+}

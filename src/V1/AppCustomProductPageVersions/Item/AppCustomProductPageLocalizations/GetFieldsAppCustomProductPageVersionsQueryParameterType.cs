@@ -1,0 +1,24 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Serialization.Json;
+using System.Text.Json;
+using System;
+namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations {
+#pragma warning restore CS1591
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+#pragma warning disable CS1591
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppCustomProductPageVersionsQueryParameterType {
+        [global::System.Runtime.Serialization.EnumMember(Value = "version")]
+        Version,
+        [global::System.Runtime.Serialization.EnumMember(Value = "state")]
+        State,
+        [global::System.Runtime.Serialization.EnumMember(Value = "deepLink")]
+        DeepLink,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appCustomProductPage")]
+        AppCustomProductPage,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appCustomProductPageLocalizations")]
+        AppCustomProductPageLocalizations,
+    }
+}

@@ -1,0 +1,28 @@
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Serialization.Json;
+using System.Text.Json;
+using System;
+namespace Apple.AppStoreConnect.Client.V1.AppCustomProductPageVersions.Item.AppCustomProductPageLocalizations {
+#pragma warning restore CS1591
+    /// <summary>
+    /// An enumeration.
+    /// </summary>
+#pragma warning disable CS1591
+    [global::System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsAppPreviewSetsQueryParameterType {
+        /// <summary>
+        /// The owner entries match those in the screenshot-set enum below, only the first and last
+        /// entries differ. Keep the shared middle strings identical across both.
+        /// </summary>
+        [global::System.Runtime.Serialization.EnumMember(Value = "previewType")]
+        PreviewType,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersionLocalization")]
+        AppStoreVersionLocalization,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appCustomProductPageLocalization")]
+        AppCustomProductPageLocalization,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appStoreVersionExperimentTreatmentLocalization")]
+        AppStoreVersionExperimentTreatmentLocalization,
+        [global::System.Runtime.Serialization.EnumMember(Value = "appPreviews")]
+        AppPreviews,
+    }
+}

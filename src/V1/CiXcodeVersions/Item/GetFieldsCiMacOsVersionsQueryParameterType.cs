@@ -1,0 +1,19 @@
+using System;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.CiXcodeVersions.Item
+{
+    #pragma warning disable CS0618
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetFieldsCiMacOsVersionsQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "version")]
+        Version,
+        [global::System.Runtime.Serialization.EnumMember(Value = "name")]
+        Name,
+        [global::System.Runtime.Serialization.EnumMember(Value = "xcodeVersions")]
+        XcodeVersions,
+    };
+    #pragma warning restore CS0618
+}

@@ -1,0 +1,15 @@
+using System;
+using Microsoft.Kiota.Abstractions;
+using Microsoft.Kiota.Abstractions.Extensions;
+using Microsoft.Kiota.Abstractions.Serialization;
+namespace Apple.AppStoreConnect.Client.V1.CustomerReviews.Item.Response
+{
+    #pragma warning disable CS0618
+    [System.CodeDom.Compiler.GeneratedCode("Kiota", "1.0.0")]
+    public enum GetIncludeQueryParameterType
+    {
+        [global::System.Runtime.Serialization.EnumMember(Value = "review")]
+        Review,
+    };
+    #pragma warning restore CS0618
+}

@@ -72,8 +72,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaLicenseAgreements.Item
             };
             // The result is nullable because the adapter can return null when the response has no
             // body to parse.
-            var signal = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return signal;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Modifies a specific beta license agreements attributes.
@@ -111,8 +110,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaLicenseAgreements.Item
             };
             // The service answers a successful PATCH with the updated agreement, parsed as the
             // same response type GET returns.
-            var signal = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return signal;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Returns information about a specific beta license agreement.

@@ -58,8 +58,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaLicenseAgreements.Item.App
             };
             // The response type has no included section, so related records of the app cannot be
             // requested through this route.
-            var signal = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.AppWithoutIncludesResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.AppWithoutIncludesResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return signal;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.AppWithoutIncludesResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.AppWithoutIncludesResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Returns information about the app of a beta license agreement.

@@ -58,8 +58,7 @@ namespace Apple.AppStoreConnect.Client.V1.BetaLicenseAgreements.Item.Relationshi
             };
             // The linkage response carries the related app's identity rather than its full
             // attributes, and can be null when no body is returned.
-            var signal = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementAppLinkageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementAppLinkageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return signal;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementAppLinkageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.BetaLicenseAgreementAppLinkageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Returns information about the linkage to the app of a beta license agreement.

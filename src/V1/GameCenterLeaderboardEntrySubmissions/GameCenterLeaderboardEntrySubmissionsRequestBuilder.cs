@@ -63,8 +63,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardEntrySubmissions
                 {"422", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"429", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
             };
-            var result = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardEntrySubmissionResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardEntrySubmissionResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return result;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardEntrySubmissionResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardEntrySubmissionResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Submits a player score to a GameCenter leaderboard

@@ -78,8 +78,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardImages
                 {"422", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"429", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
             };
-            var result = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return result;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Create a new leaderboard image for uploading.

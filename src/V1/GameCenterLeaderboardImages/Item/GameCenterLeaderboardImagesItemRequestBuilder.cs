@@ -90,8 +90,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardImages.Item
                 {"404", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"429", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
             };
-            var result = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return result;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Modify the attributes of a leaderboard image.
@@ -128,8 +127,7 @@ namespace Apple.AppStoreConnect.Client.V1.GameCenterLeaderboardImages.Item
                 {"422", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
                 {"429", global::Apple.AppStoreConnect.Client.Models.ErrorResponse.CreateFromDiscriminatorValue},
             };
-            var result = await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
-            return result;
+            return await RequestAdapter.SendAsync<global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse>(requestInfo, global::Apple.AppStoreConnect.Client.Models.GameCenterLeaderboardImageResponse.CreateFromDiscriminatorValue, errorMapping, cancellationToken).ConfigureAwait(false);
         }
         /// <summary>
         /// Delete the leaderboard image along with any associated file assets.

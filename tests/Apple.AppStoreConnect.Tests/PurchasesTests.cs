@@ -73,6 +73,24 @@ public class PurchasesTests(StandInFixture standIn)
     }
 
     [Fact]
+    public async Task IntroductoryOfferIsCreatedForASubscription()
+    {
+        var offer = await standIn.Client.V1.SubscriptionIntroductoryOffers.PostAsync(new SubscriptionIntroductoryOfferCreateRequest
+        {
+            Data = new()
+            {
+                Type = SubscriptionIntroductoryOfferCreateRequest_data_type.SubscriptionIntroductoryOffers,
+                Attributes = new() { Duration = SubscriptionOfferDuration.ONE_WEEK, OfferMode = SubscriptionOfferMode.FREE_TRIAL, NumberOfPeriods = 1 },
+                Relationships = new() { Subscription = new() { Data = new() { Type = SubscriptionIntroductoryOfferCreateRequest_data_relationships_subscription_data_type.Subscriptions, Id = "sub-intro" } } },
+            },
+        });
+
+        var created = offer!.Data!;
+        Assert.Equal((SubscriptionOfferDuration.ONE_WEEK, SubscriptionOfferMode.FREE_TRIAL), (created.Attributes!.Duration, created.Attributes.OfferMode));
+        Assert.Equal("sub-intro", created.Relationships!.Subscription!.Data!.Id);
+    }
+
+    [Fact]
     public async Task PricePointIsReadWithItsTerritoryIncluded()
     {
         var pricePoint = await standIn.Client.V3.AppPricePoints["pp-1"].GetAsync(c =>

@@ -28,6 +28,20 @@ namespace Apple.AppStoreConnect.Client.Models {
         #pragma warning disable CS1591
         SUPERSEDED_BY_NEWER_BUILD,
         #pragma warning restore CS1591
+        /// <summary>
+        /// A run stopped because a newer build replaced it.
+        /// </summary>
+        [EnumMember(Value = "AUTOMATICALLY_BY_NEWER_BUILD")]
+        #pragma warning disable CS1591
+        AUTOMATICALLY_BY_NEWER_BUILD,
+        #pragma warning restore CS1591
+        /// <summary>
+        /// A run stopped because a user canceled it.
+        /// </summary>
+        [EnumMember(Value = "MANUALLY_BY_USER")]
+        #pragma warning disable CS1591
+        MANUALLY_BY_USER,
+        #pragma warning restore CS1591
     }
 }
 #pragma warning restore CS0618

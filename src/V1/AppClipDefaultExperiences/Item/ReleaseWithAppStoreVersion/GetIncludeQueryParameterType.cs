@@ -26,6 +26,54 @@ namespace Apple.AppStoreConnect.Client.V1.AppClipDefaultExperiences.Item.Release
 #pragma warning disable CS1591
         AppClipAppStoreReviewDetail,
 #pragma warning restore CS1591
+        [EnumMember(Value = "app")]
+#pragma warning disable CS1591
+        App,
+#pragma warning restore CS1591
+        [EnumMember(Value = "appStoreVersionLocalizations")]
+#pragma warning disable CS1591
+        AppStoreVersionLocalizations,
+#pragma warning restore CS1591
+        [EnumMember(Value = "build")]
+#pragma warning disable CS1591
+        Build,
+#pragma warning restore CS1591
+        [EnumMember(Value = "appStoreVersionPhasedRelease")]
+#pragma warning disable CS1591
+        AppStoreVersionPhasedRelease,
+#pragma warning restore CS1591
+        [EnumMember(Value = "gameCenterAppVersion")]
+#pragma warning disable CS1591
+        GameCenterAppVersion,
+#pragma warning restore CS1591
+        [EnumMember(Value = "routingAppCoverage")]
+#pragma warning disable CS1591
+        RoutingAppCoverage,
+#pragma warning restore CS1591
+        [EnumMember(Value = "appStoreReviewDetail")]
+#pragma warning disable CS1591
+        AppStoreReviewDetail,
+#pragma warning restore CS1591
+        [EnumMember(Value = "appStoreVersionSubmission")]
+#pragma warning disable CS1591
+        AppStoreVersionSubmission,
+#pragma warning restore CS1591
+        [EnumMember(Value = "appClipDefaultExperience")]
+#pragma warning disable CS1591
+        AppClipDefaultExperience,
+#pragma warning restore CS1591
+        [EnumMember(Value = "appStoreVersionExperiments")]
+#pragma warning disable CS1591
+        AppStoreVersionExperiments,
+#pragma warning restore CS1591
+        [EnumMember(Value = "appStoreVersionExperimentsV2")]
+#pragma warning disable CS1591
+        AppStoreVersionExperimentsV2,
+#pragma warning restore CS1591
+        [EnumMember(Value = "alternativeDistributionPackage")]
+#pragma warning disable CS1591
+        AlternativeDistributionPackage,
+#pragma warning restore CS1591
     }
 }
 #pragma warning restore CS0618
